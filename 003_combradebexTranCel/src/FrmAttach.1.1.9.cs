@@ -10,8 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinStatusBar;
-using Infragistics.Win.UltraWinSchedule;
 
 using System.Data.SqlClient;
 using System.Data.OleDb;

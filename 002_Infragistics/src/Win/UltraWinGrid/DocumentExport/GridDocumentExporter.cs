@@ -3,11 +3,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Infragistics.Documents.Report.Graphics;
-using Infragistics.Shared;
-using Infragistics.Win.UltraWinGrid.DocumentExport.Layout;
-using Infragistics.Win.UltraWinGrid.DocumentExport.Utilities;
-using ReportGraphics = Infragistics.Documents.Report.Graphics;
 
 
 namespace Infragistics.Win.UltraWinGrid.DocumentExport
