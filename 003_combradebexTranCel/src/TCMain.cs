@@ -11,6 +11,24 @@ namespace com.bradebex.TranCel
     {
         private IContainer components;
 
+        private Button btnNewDefine;
+
+        private Button btnEditDefine;
+
+        private Button btnMakeData;
+
+        private Button btnResult;
+
+        private Button btnMakeTrancelData;
+
+        private Button btnKantaConverter;
+
+        private Button btnYokinType;
+
+        private Button btnEnvironment;
+
+        private Button btnUserRegist;
+
         public TCMain()
         {
             InitializeComponent();
@@ -27,9 +45,113 @@ namespace com.bradebex.TranCel
 
         private void InitializeComponent()
         {
+            this.btnNewDefine = new Button();
+            this.btnEditDefine = new Button();
+            this.btnMakeData = new Button();
+            this.btnResult = new Button();
+            this.btnMakeTrancelData = new Button();
+            this.btnKantaConverter = new Button();
+            this.btnYokinType = new Button();
+            this.btnEnvironment = new Button();
+            this.btnUserRegist = new Button();
             this.SuspendLayout();
-            this.ClientSize = new System.Drawing.Size(320, 400);
+            //
+            // btnNewDefine
+            //
+            this.btnNewDefine.Location = new System.Drawing.Point(24, 16);
+            this.btnNewDefine.Name = "btnNewDefine";
+            this.btnNewDefine.Size = new System.Drawing.Size(272, 32);
+            this.btnNewDefine.TabIndex = 0;
+            this.btnNewDefine.Text = "定義ファイル新規作成";
+
+            //
+            // btnEditDefine
+            //
+            this.btnEditDefine.Location = new System.Drawing.Point(24, 56);
+            this.btnEditDefine.Name = "btnEditDefine";
+            this.btnEditDefine.Size = new System.Drawing.Size(272, 32);
+            this.btnEditDefine.TabIndex = 1;
+            this.btnEditDefine.Text = "定義ファイル編集";
+
+            //
+            // btnMakeData
+            //
+            this.btnMakeData.Location = new System.Drawing.Point(24, 96);
+            this.btnMakeData.Name = "btnMakeData";
+            this.btnMakeData.Size = new System.Drawing.Size(272, 32);
+            this.btnMakeData.TabIndex = 2;
+            this.btnMakeData.Text = "振込データ作成";
+
+            //
+            // btnResult
+            //
+            this.btnResult.Location = new System.Drawing.Point(24, 136);
+            this.btnResult.Name = "btnResult";
+            this.btnResult.Size = new System.Drawing.Size(272, 32);
+            this.btnResult.TabIndex = 3;
+            this.btnResult.Text = "結果反映";
+
+            //
+            // btnMakeTrancelData
+            //
+            this.btnMakeTrancelData.Location = new System.Drawing.Point(24, 176);
+            this.btnMakeTrancelData.Name = "btnMakeTrancelData";
+            this.btnMakeTrancelData.Size = new System.Drawing.Size(272, 32);
+            this.btnMakeTrancelData.TabIndex = 4;
+            this.btnMakeTrancelData.Text = "依頼データから定義作成";
+
+            //
+            // btnKantaConverter
+            //
+            this.btnKantaConverter.Location = new System.Drawing.Point(24, 216);
+            this.btnKantaConverter.Name = "btnKantaConverter";
+            this.btnKantaConverter.Size = new System.Drawing.Size(272, 32);
+            this.btnKantaConverter.TabIndex = 5;
+            this.btnKantaConverter.Text = "旧定義の移行";
+
+            //
+            // btnYokinType
+            //
+            this.btnYokinType.Location = new System.Drawing.Point(24, 256);
+            this.btnYokinType.Name = "btnYokinType";
+            this.btnYokinType.Size = new System.Drawing.Size(272, 32);
+            this.btnYokinType.TabIndex = 6;
+            this.btnYokinType.Text = "預金種目読替設定";
+
+            //
+            // btnEnvironment
+            //
+            this.btnEnvironment.Location = new System.Drawing.Point(24, 296);
+            this.btnEnvironment.Name = "btnEnvironment";
+            this.btnEnvironment.Size = new System.Drawing.Size(272, 32);
+            this.btnEnvironment.TabIndex = 7;
+            this.btnEnvironment.Text = "動作設定";
+
+            //
+            // btnUserRegist
+            //
+            this.btnUserRegist.Location = new System.Drawing.Point(24, 336);
+            this.btnUserRegist.Name = "btnUserRegist";
+            this.btnUserRegist.Size = new System.Drawing.Size(272, 32);
+            this.btnUserRegist.TabIndex = 8;
+            this.btnUserRegist.Text = "利用者登録";
+
+            //
+            // TCMain
+            //
+            this.ClientSize = new System.Drawing.Size(320, 384);
+            this.Controls.Add(this.btnNewDefine);
+            this.Controls.Add(this.btnEditDefine);
+            this.Controls.Add(this.btnMakeData);
+            this.Controls.Add(this.btnResult);
+            this.Controls.Add(this.btnMakeTrancelData);
+            this.Controls.Add(this.btnKantaConverter);
+            this.Controls.Add(this.btnYokinType);
+            this.Controls.Add(this.btnEnvironment);
+            this.Controls.Add(this.btnUserRegist);
+            this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.Icon = Properties.Resources.ico01;
+            this.MaximizeBox = false;
             this.Name = "TCMain";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.ResumeLayout(false);
