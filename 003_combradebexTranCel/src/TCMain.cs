@@ -43,6 +43,21 @@ namespace com.bradebex.TranCel
             base.Dispose(disposing);
         }
 
+        #region 定義ファイル新規作成・編集 (J2, J3)
+        #endregion
+
+        #region 振込データ作成・結果反映 (J5, J6)
+        #endregion
+
+        #region 依頼データから定義作成・旧定義の移行 (J7, J8)
+        #endregion
+
+        #region 預金種目読替設定 (J9)
+        #endregion
+
+        #region 動作設定・利用者登録 (J10, J11)
+        #endregion
+
         private void InitializeComponent()
         {
             this.btnNewDefine = new Button();
