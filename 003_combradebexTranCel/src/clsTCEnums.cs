@@ -27,9 +27,10 @@ namespace com.bradebex.TranCel
     public enum DataFormatTypes
     {
         /// <summary>
-        /// The values 0, 2 and 3 are not consecutive, so convert by name and not by position.
+        /// The values are the codes saved in definition files, so convert by name and not by position.
         /// </summary>
         BANK = 0,
+        ETC = 1,
         JA = 2,
         YUUBIN = 3,
     }
