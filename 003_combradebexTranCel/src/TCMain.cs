@@ -56,6 +56,15 @@ namespace com.bradebex.TranCel
         #endregion
 
         #region 動作設定・利用者登録 (J10, J11)
+        private void btnEnvironment_Click(object sender, EventArgs e)
+        {
+            using (var f = new TCEnvironment()) f.ShowDialog(this);
+        }
+
+        private void btnUserRegist_Click(object sender, EventArgs e)
+        {
+            using (var f = new TCUserRegist()) f.ShowDialog(this);
+        }
         #endregion
 
         private void InitializeComponent()
@@ -141,6 +150,7 @@ namespace com.bradebex.TranCel
             this.btnEnvironment.Size = new System.Drawing.Size(272, 32);
             this.btnEnvironment.TabIndex = 7;
             this.btnEnvironment.Text = "動作設定";
+            this.btnEnvironment.Click += new System.EventHandler(this.btnEnvironment_Click);
 
             //
             // btnUserRegist
@@ -150,6 +160,7 @@ namespace com.bradebex.TranCel
             this.btnUserRegist.Size = new System.Drawing.Size(272, 32);
             this.btnUserRegist.TabIndex = 8;
             this.btnUserRegist.Text = "利用者登録";
+            this.btnUserRegist.Click += new System.EventHandler(this.btnUserRegist_Click);
 
             //
             // TCMain

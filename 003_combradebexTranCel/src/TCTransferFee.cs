@@ -289,6 +289,36 @@ namespace com.bradebex.TranCel
 
         #region ボタンイベント
         /// <summary>
+        /// 登録ボタン押下
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void ultrBtnEnter_Click(object sender, EventArgs e)
+        {
+            //***入力チェック
+            if (InputCheck())
+            {
+                //***各行を「From;To;gak1;gak2;gak3」の形で戻す（Fromが空の行は空文字）
+                for (int i = 0; i < mlstTesuuryou.Length; i++)
+                {
+                    if (txtMoneyFrom[i].Text.Length == 0)
+                    {
+                        mlstTesuuryou[i] = String.Empty;
+                    }
+                    else
+                    {
+                        mlstTesuuryou[i] = txtMoneyFrom[i].Text + cstrDelimiter + txtMoneyTo[i].Text + cstrDelimiter
+                            + txtGak1[i].Text + cstrDelimiter + txtGak2[i].Text + cstrDelimiter + txtGak3[i].Text;
+                    }
+                }
+                mblFlg = true;
+
+                //***閉じる
+                this.Close();
+            }
+        }
+
+        /// <summary>
         /// 閉じるボタン押下
         /// </summary>
         /// <param name="sender"></param>
