@@ -42,7 +42,7 @@ namespace Infragistics.Win
         public ValueListItem Add(object dataValue, string displayText)
         {
             ValueListItem item = new ValueListItem { DataValue = dataValue, DisplayText = displayText };
-            Add(item);
+            base.Add(item);
             return item;
         }
 
@@ -50,7 +50,7 @@ namespace Infragistics.Win
         {
             foreach (ValueListItem item in items)
             {
-                Add(item);
+                base.Add(item);
             }
         }
 
