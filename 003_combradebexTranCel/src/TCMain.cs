@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using com.bradebex.TranCel.Properties;
 
 namespace com.bradebex.TranCel
 {
@@ -47,6 +48,208 @@ namespace com.bradebex.TranCel
         #endregion
 
         #region 振込データ作成・結果反映 (J5, J6)
+        /// <summary>
+        /// 正式登録済みか（トライアル版の制限）: 登録済みで、保存された登録コードが有効かつ期限内のとき true
+        /// </summary>
+        internal static bool IsRegistered()
+        {
+            if (Settings.Default.Registered == false)
+            {
+                return false;
+            }
+            TCPasswordManager pwd = new TCPasswordManager();
+            pwd.RegistCode = Settings.Default.KeyCode;
+            return pwd.IsValidRegistCode() && DateTime.Now.CompareTo(pwd.ExpiredDate) <= 0;
+        }
+
+        /// <summary>
+        /// 定義ファイルを選択して読み込みます。取り消し、または読み込みエラーのときは null
+        /// </summary>
+        private TCSetting LoadDefine()
+        {
+            using (OpenFileDialog dlg = new OpenFileDialog())
+            {
+                dlg.Filter = "定義ファイル (*.tcd)|*.tcd";
+                dlg.InitialDirectory = TCFileIO.GetTranCelDefinePath();
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                {
+                    return null;
+                }
+                TCSetting setting = new TCSetting();
+                if (setting.LoadSetting(dlg.FileName) != 1)
+                {
+                    MessageBox.Show(TCConstantDefines.TC_MESSAGE_DEF_LOAD_ERR, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return null;
+                }
+                return setting;
+            }
+        }
+
+        /// <summary>
+        /// 処理中は「お待ちください」を表示します
+        /// </summary>
+        private T RunWithWait<T>(Func<T> proc)
+        {
+            TCUserCtrl wait = new TCUserCtrl();
+            wait.Message = "お待ちください";
+            wait.Location = new System.Drawing.Point((this.ClientSize.Width - wait.Width) / 2, (this.ClientSize.Height - wait.Height) / 2);
+            this.Controls.Add(wait);
+            wait.BringToFront();
+            this.Cursor = Cursors.WaitCursor;
+            this.Refresh();
+            try
+            {
+                return proc();
+            }
+            finally
+            {
+                this.Cursor = Cursors.Default;
+                this.Controls.Remove(wait);
+                wait.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// エラーログ: 番号、内容、原因、対処、値
+        /// </summary>
+        private void ShowErrorLog(TCErrors errors)
+        {
+            System.Text.StringBuilder log = new System.Text.StringBuilder();
+            foreach (TCError error in errors)
+            {
+                log.AppendLine(string.Join("\t", error.Number.ToString(), error.Description, error.Reason, error.Solution, error.Value));
+            }
+            using (Form form = new Form())
+            {
+                TextBox txt = new TextBox();
+                txt.Multiline = true;
+                txt.ReadOnly = true;
+                txt.ScrollBars = ScrollBars.Both;
+                txt.WordWrap = false;
+                txt.Dock = DockStyle.Fill;
+                txt.Text = log.ToString();
+                form.Controls.Add(txt);
+                form.Text = "エラーログ";
+                form.Size = new System.Drawing.Size(720, 360);
+                form.StartPosition = FormStartPosition.CenterParent;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void btnMakeData_Click(object sender, EventArgs e)
+        {
+            TCSetting setting = LoadDefine();
+            if (setting == null)
+            {
+                return;
+            }
+            TCTransferEngine engine = new TCTransferEngine();
+            engine.DefineFile = setting;
+            // 1: 入力エラー（エラーログ表示）、2: シート・ブックのエラー（メッセージ表示済み）
+            int result = RunWithWait(() => engine.MakeOutGoingDataProc());
+            if (result == 1)
+            {
+                ShowErrorLog(engine.Error);
+            }
+            if (result != 0)
+            {
+                return;
+            }
+            engine.RefreshTrailerRecord();
+
+            if (IsRegistered() == false)
+            {
+                MessageBox.Show(TCConstantDefines.TC_MESSAGE_LICENSE_ERR, "トライアル版", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
+            string day = Microsoft.VisualBasic.Interaction.InputBox("振込日を月日 4 桁（MMDD）で入力してください。", "振込日", DateTime.Today.ToString("MMdd"), -1, -1);
+            if (day.Length != 4)
+            {
+                return;
+            }
+
+            string path;
+            if (Settings.Default.OutPutPath.Length > 0)
+            {
+                if (System.IO.Directory.Exists(Settings.Default.OutPutPath) == false)
+                {
+                    MessageBox.Show(TCConstantDefines.TC_MESSAGE_MAKEDATA_DIRERR, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+                path = System.IO.Path.Combine(Settings.Default.OutPutPath, setting.SettingFile.OutputFileName);
+            }
+            else
+            {
+                using (SaveFileDialog dlg = new SaveFileDialog())
+                {
+                    dlg.FileName = setting.SettingFile.OutputFileName;
+                    if (dlg.ShowDialog(this) != DialogResult.OK)
+                    {
+                        return;
+                    }
+                    path = dlg.FileName;
+                }
+            }
+
+            // -3 は出力処理でメッセージ表示済み
+            switch (engine.FileOut(path, day))
+            {
+                case 0:
+                    MessageBox.Show(TCConstantDefines.TC_MESSAGE_MAKEDATA_END, "振込データ作成", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    break;
+                case -1:
+                    MessageBox.Show(TCConstantDefines.TC_MESSAGE_MAKEDATA_FD_ERR1, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    break;
+                case -2:
+                    MessageBox.Show(TCConstantDefines.TC_MESSAGE_MAKEDATA_FD_ERR4, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    break;
+            }
+        }
+
+        private void btnResult_Click(object sender, EventArgs e)
+        {
+            TCSetting setting = LoadDefine();
+            if (setting == null)
+            {
+                return;
+            }
+            string file;
+            using (OpenFileDialog dlg = new OpenFileDialog())
+            {
+                dlg.Title = "結果ファイルを選択してください";
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                file = dlg.FileName;
+            }
+            TCTransferEngine engine = new TCTransferEngine();
+            engine.DefineFile = setting;
+            // false はメッセージ表示済み
+            if (RunWithWait(() => engine.ResultDataInportProc(file)) == false)
+            {
+                return;
+            }
+
+            if (IsRegistered() == false)
+            {
+                MessageBox.Show(TCConstantDefines.TC_MESSAGE_LICENSE_RESULT_ERR, "トライアル版", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
+            // 2 はメッセージ表示済み
+            int result = RunWithWait(() => engine.ResultDistributionProc());
+            if (result == 0)
+            {
+                MessageBox.Show(TCConstantDefines.TC_MESSAGE_RESULT_SAVE, "結果反映", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else if (result == 1)
+            {
+                MessageBox.Show(TCConstantDefines.TC_MESSAGE_RESULT_ERR1, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                ShowErrorLog(engine.Error);
+            }
+        }
         #endregion
 
         #region 依頼データから定義作成・旧定義の移行 (J7, J8)
@@ -105,6 +308,7 @@ namespace com.bradebex.TranCel
             this.btnMakeData.Size = new System.Drawing.Size(272, 32);
             this.btnMakeData.TabIndex = 2;
             this.btnMakeData.Text = "振込データ作成";
+            this.btnMakeData.Click += new System.EventHandler(this.btnMakeData_Click);
 
             //
             // btnResult
@@ -114,6 +318,7 @@ namespace com.bradebex.TranCel
             this.btnResult.Size = new System.Drawing.Size(272, 32);
             this.btnResult.TabIndex = 3;
             this.btnResult.Text = "結果反映";
+            this.btnResult.Click += new System.EventHandler(this.btnResult_Click);
 
             //
             // btnMakeTrancelData
@@ -180,6 +385,7 @@ namespace com.bradebex.TranCel
             this.MaximizeBox = false;
             this.Name = "TCMain";
             this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = Settings.Default.AppName;
             this.ResumeLayout(false);
         }
     }
