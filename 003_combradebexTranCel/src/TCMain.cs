@@ -45,6 +45,29 @@ namespace com.bradebex.TranCel
         }
 
         #region 定義ファイル新規作成・編集 (J2, J3)
+        private void btnNewDefine_Click(object sender, EventArgs e)
+        {
+            using (var f = new TCEditDefine())
+            {
+                f.SetEntryMode("");
+                f.ShowDialog(this);
+            }
+        }
+
+        private void btnEditDefine_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new OpenFileDialog())
+            {
+                dlg.InitialDirectory = TCFileIO.GetTranCelDefinePath();
+                dlg.Filter = "Tran*Cel 定義形式(*.tcd)|*.tcd";
+                dlg.Title = "定義ファイルの選択";
+                if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                using (var f = new TCEditDefine())
+                {
+                    if (f.SetEntryMode(dlg.FileName)) f.ShowDialog(this);
+                }
+            }
+        }
         #endregion
 
         #region 振込データ作成・結果反映 (J5, J6)
@@ -290,6 +313,7 @@ namespace com.bradebex.TranCel
             this.btnNewDefine.Size = new System.Drawing.Size(272, 32);
             this.btnNewDefine.TabIndex = 0;
             this.btnNewDefine.Text = "定義ファイル新規作成";
+            this.btnNewDefine.Click += new System.EventHandler(this.btnNewDefine_Click);
 
             //
             // btnEditDefine
@@ -299,6 +323,7 @@ namespace com.bradebex.TranCel
             this.btnEditDefine.Size = new System.Drawing.Size(272, 32);
             this.btnEditDefine.TabIndex = 1;
             this.btnEditDefine.Text = "定義ファイル編集";
+            this.btnEditDefine.Click += new System.EventHandler(this.btnEditDefine_Click);
 
             //
             // btnMakeData
