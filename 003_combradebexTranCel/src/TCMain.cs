@@ -279,6 +279,10 @@ namespace com.bradebex.TranCel
         #endregion
 
         #region 預金種目読替設定 (J9)
+        private void btnYokinType_Click(object sender, EventArgs e)
+        {
+            using (var f = new TCYokinType()) f.ShowDialog(this);
+        }
         #endregion
 
         #region 動作設定・利用者登録 (J10, J11)
@@ -371,6 +375,7 @@ namespace com.bradebex.TranCel
             this.btnYokinType.Size = new System.Drawing.Size(272, 32);
             this.btnYokinType.TabIndex = 6;
             this.btnYokinType.Text = "預金種目読替設定";
+            this.btnYokinType.Click += new System.EventHandler(this.btnYokinType_Click);
 
             //
             // btnEnvironment
