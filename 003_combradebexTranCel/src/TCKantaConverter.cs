@@ -1,6 +1,5 @@
 namespace com.bradebex.TranCel
 {
-    using com.bradebex.Tracel;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
     using System;

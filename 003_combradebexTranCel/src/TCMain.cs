@@ -276,6 +276,10 @@ namespace com.bradebex.TranCel
         #endregion
 
         #region 依頼データから定義作成・旧定義の移行 (J7, J8)
+        private void btnKantaConverter_Click(object sender, EventArgs e)
+        {
+            using (var f = new TCKantaConverter()) f.ShowDialog(this);
+        }
         #endregion
 
         #region 預金種目読替設定 (J9)
@@ -366,6 +370,7 @@ namespace com.bradebex.TranCel
             this.btnKantaConverter.Size = new System.Drawing.Size(272, 32);
             this.btnKantaConverter.TabIndex = 5;
             this.btnKantaConverter.Text = "旧定義の移行";
+            this.btnKantaConverter.Click += new System.EventHandler(this.btnKantaConverter_Click);
 
             //
             // btnYokinType
