@@ -276,6 +276,11 @@ namespace com.bradebex.TranCel
         #endregion
 
         #region 依頼データから定義作成・旧定義の移行 (J7, J8)
+        private void btnMakeTrancelData_Click(object sender, EventArgs e)
+        {
+            using (var f = new TCMakeTrancelData()) f.ShowDialog(this);
+        }
+
         private void btnKantaConverter_Click(object sender, EventArgs e)
         {
             using (var f = new TCKantaConverter()) f.ShowDialog(this);
@@ -361,6 +366,7 @@ namespace com.bradebex.TranCel
             this.btnMakeTrancelData.Size = new System.Drawing.Size(272, 32);
             this.btnMakeTrancelData.TabIndex = 4;
             this.btnMakeTrancelData.Text = "依頼データから定義作成";
+            this.btnMakeTrancelData.Click += new System.EventHandler(this.btnMakeTrancelData_Click);
 
             //
             // btnKantaConverter
