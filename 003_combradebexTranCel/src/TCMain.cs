@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Infragistics.Win.Misc;
 using com.bradebex.TranCel.Properties;
 
 namespace com.bradebex.TranCel
@@ -12,23 +13,23 @@ namespace com.bradebex.TranCel
     {
         private IContainer components;
 
-        private Button btnNewDefine;
+        private UltraButton btnNewDefine;
 
-        private Button btnEditDefine;
+        private UltraButton btnEditDefine;
 
-        private Button btnMakeData;
+        private UltraButton btnMakeData;
 
-        private Button btnResult;
+        private UltraButton btnResult;
 
-        private Button btnMakeTrancelData;
+        private UltraButton btnMakeTrancelData;
 
-        private Button btnKantaConverter;
+        private UltraButton btnKantaConverter;
 
-        private Button btnYokinType;
+        private UltraButton btnYokinType;
 
-        private Button btnEnvironment;
+        private UltraButton btnEnvironment;
 
-        private Button btnUserRegist;
+        private UltraButton btnUserRegist;
 
         public TCMain()
         {
@@ -308,15 +309,15 @@ namespace com.bradebex.TranCel
 
         private void InitializeComponent()
         {
-            this.btnNewDefine = new Button();
-            this.btnEditDefine = new Button();
-            this.btnMakeData = new Button();
-            this.btnResult = new Button();
-            this.btnMakeTrancelData = new Button();
-            this.btnKantaConverter = new Button();
-            this.btnYokinType = new Button();
-            this.btnEnvironment = new Button();
-            this.btnUserRegist = new Button();
+            this.btnNewDefine = new UltraButton();
+            this.btnEditDefine = new UltraButton();
+            this.btnMakeData = new UltraButton();
+            this.btnResult = new UltraButton();
+            this.btnMakeTrancelData = new UltraButton();
+            this.btnKantaConverter = new UltraButton();
+            this.btnYokinType = new UltraButton();
+            this.btnEnvironment = new UltraButton();
+            this.btnUserRegist = new UltraButton();
             this.SuspendLayout();
             //
             // btnNewDefine
