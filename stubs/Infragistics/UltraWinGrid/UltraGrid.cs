@@ -38,8 +38,15 @@ namespace Infragistics.Win.UltraWinGrid
                     DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(Rows[e.RowIndex].Cells[e.ColumnIndex]));
                 }
             };
-            mGridView.ColumnHeaderMouseDoubleClick += (s, e) =>
-                DoubleClickHeader?.Invoke(this, new DoubleClickHeaderEventArgs(DisplayLayout.Bands[0].Columns[e.ColumnIndex].Header));
+            // Read from the mouse: Mono's view raises no ColumnHeaderMouseDoubleClick.
+            mGridView.MouseDoubleClick += (s, e) =>
+            {
+                DataGridView.HitTestInfo hit = mGridView.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.ColumnHeader)
+                {
+                    DoubleClickHeader?.Invoke(this, new DoubleClickHeaderEventArgs(DisplayLayout.Bands[0].Columns[hit.ColumnIndex].Header));
+                }
+            };
             Controls.Add(mGridView);
             DisplayLayout = new UltraGridLayout();
             Rows = new RowsCollection(this);
