@@ -57,16 +57,25 @@ namespace com.bradebex.TranCel
 
         private void btnEditDefine_Click(object sender, EventArgs e)
         {
+            string path = SelectDefineFile();
+            if (path == null) return;
+            using (var f = new TCEditDefine())
+            {
+                if (f.SetEntryMode(path)) f.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// 定義ファイルを選択します。取り消しのときは null
+        /// </summary>
+        private string SelectDefineFile()
+        {
             using (var dlg = new OpenFileDialog())
             {
                 dlg.InitialDirectory = TCFileIO.GetTranCelDefinePath();
                 dlg.Filter = "Tran*Cel 定義形式(*.tcd)|*.tcd";
                 dlg.Title = "定義ファイルの選択";
-                if (dlg.ShowDialog(this) != DialogResult.OK) return;
-                using (var f = new TCEditDefine())
-                {
-                    if (f.SetEntryMode(dlg.FileName)) f.ShowDialog(this);
-                }
+                return dlg.ShowDialog(this) == DialogResult.OK ? dlg.FileName : null;
             }
         }
         #endregion
@@ -91,22 +100,18 @@ namespace com.bradebex.TranCel
         /// </summary>
         private TCSetting LoadDefine()
         {
-            using (OpenFileDialog dlg = new OpenFileDialog())
+            string path = SelectDefineFile();
+            if (path == null)
             {
-                dlg.Filter = "定義ファイル (*.tcd)|*.tcd";
-                dlg.InitialDirectory = TCFileIO.GetTranCelDefinePath();
-                if (dlg.ShowDialog(this) != DialogResult.OK)
-                {
-                    return null;
-                }
-                TCSetting setting = new TCSetting();
-                if (setting.LoadSetting(dlg.FileName) != 1)
-                {
-                    MessageBox.Show(TCConstantDefines.TC_MESSAGE_DEF_LOAD_ERR, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    return null;
-                }
-                return setting;
+                return null;
             }
+            TCSetting setting = new TCSetting();
+            if (setting.LoadSetting(path) != 1)
+            {
+                MessageBox.Show(TCConstantDefines.TC_MESSAGE_DEF_LOAD_ERR, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return null;
+            }
+            return setting;
         }
 
         /// <summary>
