@@ -45,7 +45,7 @@ namespace com.bradebex.TranCel
             base.Dispose(disposing);
         }
 
-        #region 定義ファイル新規作成・編集 (J2, J3)
+        #region 定義ファイル新規作成・編集
         private void btnNewDefine_Click(object sender, EventArgs e)
         {
             using (var f = new TCEditDefine())
@@ -80,7 +80,7 @@ namespace com.bradebex.TranCel
         }
         #endregion
 
-        #region 振込データ作成・結果反映 (J5, J6)
+        #region 振込データ作成・結果反映
         /// <summary>
         /// 正式登録済みか（トライアル版の制限）: 登録済みで、保存された登録コードが有効かつ期限内のとき true
         /// </summary>
@@ -281,7 +281,7 @@ namespace com.bradebex.TranCel
         }
         #endregion
 
-        #region 依頼データから定義作成・旧定義の移行 (J7, J8)
+        #region 依頼データから定義作成・旧定義の移行
         private void btnMakeTrancelData_Click(object sender, EventArgs e)
         {
             using (var f = new TCMakeTrancelData()) f.ShowDialog(this);
@@ -293,14 +293,14 @@ namespace com.bradebex.TranCel
         }
         #endregion
 
-        #region 預金種目読替設定 (J9)
+        #region 預金種目読替設定
         private void btnYokinType_Click(object sender, EventArgs e)
         {
             using (var f = new TCYokinType()) f.ShowDialog(this);
         }
         #endregion
 
-        #region 動作設定・利用者登録 (J10, J11)
+        #region 動作設定・利用者登録
         private void btnEnvironment_Click(object sender, EventArgs e)
         {
             using (var f = new TCEnvironment()) f.ShowDialog(this);

@@ -2042,7 +2042,7 @@ namespace com.bradebex.TranCel
             }
 
             // 氏名
-            if (objDataItem.d30Simei == null || objDataItem.d30Simei.Length == 0)
+            if (objDataItem.d30Simei == null || objDataItem.d30Simei.Trim().Length == 0)
             {
                 AddError(ref intErrCnt, ErrorTypes.ERROR_DATA, "氏名が未入力です。", 1160, "指定が必要です。", "半角で入力してください。", rowText);
             }
