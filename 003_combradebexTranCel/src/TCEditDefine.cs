@@ -41,8 +41,8 @@ namespace com.bradebex.TranCel
         private string mstrFileName = string.Empty;
 
         /// <summary>
-        /// Voiced-mark count from the last ConvertToLower call. It is used to shift the caret after
-        /// conversion.
+        /// Count of voiced marks that the last ConvertToLower call added. It is used to shift the
+        /// caret after conversion.
         /// </summary>
         private int mintDakuten;
         /// <summary>
@@ -1902,9 +1902,9 @@ namespace com.bradebex.TranCel
         private bool SaveSettingProc()
         {
             bool retLogic = false;
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
             try
             {
-                SaveFileDialog saveFileDialog = new SaveFileDialog();
 
                 // ファイル名格納用文字列
                 saveFileDialog.FileName = ultrTxtTitle.Text + ".tcd";
@@ -1947,6 +1947,8 @@ namespace com.bradebex.TranCel
             catch (Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
+                System.Windows.Forms.MessageBox.Show(TCConstantDefines.TC_MESSAGE_DEF_SAVE_ERR + System.Environment.NewLine + ex.Message, "保存時エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                saveFileDialog.Dispose();
                 return retLogic;
             }
         }
@@ -1964,7 +1966,7 @@ namespace com.bradebex.TranCel
             this.mobjSetting.SettingFile.LinkExcelFileName = this.ultrTxtFileName.Text;
             this.mobjSetting.SettingFile.LinkSheetName = this.ultrCmbWorkSheet.Text;
             // Throws when the start-row box is blank or not an integer. The exception reaches
-            // SaveSettingProc, which returns false.
+            // SaveSettingProc, which shows the save error and returns false.
             this.mobjSetting.SettingFile.ImportStartRow = Int32.Parse(this.ultrMskImportRowNo.Text);
             this.mobjSetting.SettingFile.OutputFileName = this.ultrTxtOutFileName.Text;
 
@@ -2061,7 +2063,7 @@ namespace com.bradebex.TranCel
                     com.bradebex.TranCel.Properties.Settings.Default.Save();
                     break;
                 case DataFormatTypes.YUUBIN:
-                    com.bradebex.TranCel.Properties.Settings.Default.DefaultValue_JA_Exist = true;
+                    com.bradebex.TranCel.Properties.Settings.Default.DefaultValue_YB_Exist = true;
                     // Postal defaults store no bank name, branch name or account type, because the
                     // postal header has none.
                     com.bradebex.TranCel.Properties.Settings.Default.K01_YB_OwnerCode = this.mobjSetting.SettingFile.OwnerCode;
@@ -2198,6 +2200,15 @@ namespace com.bradebex.TranCel
         {
             string strValue = string.Empty;
             this.mintDakuten = 0;
+            // Marks already in the text are counted off, so only those the conversion adds move
+            // the caret.
+            foreach (char c in strInput)
+            {
+                if (c == 65438 || c == 65439)
+                {
+                    this.mintDakuten--;
+                }
+            }
             // The text is converted to katakana and then to half-width (locale 1041) before the
             // unwanted characters are stripped.
             string strWork = Microsoft.VisualBasic.Strings.StrConv(strInput, Microsoft.VisualBasic.VbStrConv.Katakana, 1041);
@@ -2216,9 +2227,9 @@ namespace com.bradebex.TranCel
                 else
                 {
                     // U+FF9E and U+FF9F are the half-width voiced and semi-voiced sound marks.
-                    // Each one means a single typed kana became two characters, so the count is
-                    // used to move the caret past the extra characters. For example, typing ガ into
-                    // an empty box gives ｶﾞ, and the caret goes from 1 to 1 + 1 = 2.
+                    // Each new one means a single typed kana became two characters, so the count
+                    // is used to move the caret past the extra characters. For example, typing ガ
+                    // into an empty box gives ｶﾞ, and the caret goes from 1 to 1 + 1 = 2.
                     if (c == 65438 || c == 65439)
                     {
                         this.mintDakuten++;
@@ -2399,6 +2410,7 @@ namespace com.bradebex.TranCel
                     System.Windows.Forms.MessageBox.Show(msg, "表示エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
+            openFileDialog1.Dispose();
         }
 
         /// <summary>
@@ -2409,7 +2421,7 @@ namespace com.bradebex.TranCel
             // 待機ｶｰｿﾙに変更
             Cursor.Current = Cursors.WaitCursor;
             // 取得元ファイルｵｰﾌﾟﾝ
-            this.DisplayExcelPreview(this.ultrTxtFileName.Text, this.ultrCmbWorkSheet.SelectedItem.ToString());
+            this.DisplayExcelPreview(this.ultrTxtFileName.Text, this.ultrCmbWorkSheet.Text);
             // 待機ｶｰｿﾙを戻す
             Cursor.Current = Cursors.Default;
         }

@@ -73,7 +73,16 @@ namespace com.bradebex.TranCel
                     folderBrowserDialog1.Description = "移行したい定義ファイルの配置されているフォルダを指定";
                     if (folderBrowserDialog1.ShowDialog() != DialogResult.Cancel)
                     {
-                        this.mstrFiles = FindAllLatestVersionDefine(folderBrowserDialog1.SelectedPath);
+                        try
+                        {
+                            this.mstrFiles = FindAllLatestVersionDefine(folderBrowserDialog1.SelectedPath);
+                        }
+                        catch (System.Exception ex)
+                        {
+                            // A folder that cannot be listed is reported as holding no definitions.
+                            System.Console.WriteLine(ex.Message);
+                            this.mstrFiles = new string[0];
+                        }
                         if (mstrFiles.Length == 0)
                         {
                             MessageBox.Show(string.Format("指定されたフォルダ{0}に定義が見つかりません。再度指定を行ってください",
@@ -117,14 +126,21 @@ namespace com.bradebex.TranCel
                     if (folderBrowserDialog1.ShowDialog() != DialogResult.Cancel)
                     {
                         int i = 0;
+                        System.Collections.Generic.HashSet<string> savedNames = new System.Collections.Generic.HashSet<string>(StringComparer.OrdinalIgnoreCase);
                         for (i = 0; i < lvwFileList.Items.Count; i++)
                         {
                             if (lvwFileList.Items[i].IsSelected == true)
                             {
                                 TCSetting tcs = (TCSetting)srtList[lvwFileList.Items[i].Key];
-                                // The file name comes from DefineTitle. Two selected definitions
-                                // with the same title resolve to the same output path.
-                                tcs.SaveSetting(folderBrowserDialog1.SelectedPath + @"\" + tcs.SettingFile.DefineTitle + ".tcd");
+                                // The file name comes from DefineTitle. A title already saved by
+                                // this click gets the item's key added, so no converted definition
+                                // overwrites another.
+                                string strName = tcs.SettingFile.DefineTitle;
+                                while (!savedNames.Add(strName))
+                                {
+                                    strName += "_" + lvwFileList.Items[i].Key;
+                                }
+                                tcs.SaveSetting(folderBrowserDialog1.SelectedPath + @"\" + strName + ".tcd");
                                 tcs = null;
 
                             }

@@ -463,7 +463,7 @@ namespace com.bradebex.TranCel
                     mobjSetting.SettingFile.YokinType = string.Empty;
                     mobjSetting.SettingFile.KouzaNumber = mobjBankDataSet.HY12FirukaeKouzaNo;
                     // Each Item index must exist in the dataset for this format. An index out of
-                    // range throws, and the catch turns that into a false return with no message.
+                    // range throws, and the catch shows the save error and returns false.
                     mobjSetting.SettingFile.DataSet.Item(0).LinkColName = "C";               //ﾖｳﾄ区分
                     mobjSetting.SettingFile.DataSet.Item(1).LinkColName = "D";               //記号                   
                     mobjSetting.SettingFile.DataSet.Item(2).LinkColName = "B";               //口座番号   
@@ -501,8 +501,8 @@ namespace com.bradebex.TranCel
                 //定義ファイル保存
                 int ret = mobjSetting.SaveSetting(strFilePath);
 
-                // Only a negative result from SaveSetting shows a message. Exceptions elsewhere in
-                // this method only reach the console.
+                // A negative result from SaveSetting and an exception anywhere in this method both
+                // show the save error.
                 if (ret < 0)
                 {
                     MessageBox.Show(TCConstantDefines.TC_MESSAGE_DEF_SAVE_ERR, "保存時エラー"
@@ -517,6 +517,8 @@ namespace com.bradebex.TranCel
             catch (System.Exception exc)
             {
                 System.Console.WriteLine(exc.Message);
+                MessageBox.Show(TCConstantDefines.TC_MESSAGE_DEF_SAVE_ERR + Environment.NewLine + exc.Message, "保存時エラー"
+                    , MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return bolResult;
             }
         }
@@ -569,8 +571,8 @@ namespace com.bradebex.TranCel
                         workbook.Worksheets[0].Rows[i].Cells[4].Value = d.d04SubBank_code;
                         workbook.Worksheets[0].Rows[i].Cells[5].Value = d.d05SubBank_name;
                         // int.Parse and long.Parse throw on a blank or non-numeric field. The
-                        // general catch then returns false with only console output, and no file
-                        // is saved. Column 9 is never written and keeps the template's content.
+                        // general catch then shows the error and returns false, and no file is
+                        // saved. Column 9 is never written and keeps the template's content.
                         workbook.Worksheets[0].Rows[i].Cells[6].Value = int.Parse(d.d07Yokin_type);
                         workbook.Worksheets[0].Rows[i].Cells[7].Value = d.d08kouza_Number;
                         workbook.Worksheets[0].Rows[i].Cells[8].Value = d.d11Newer_Code;
@@ -604,9 +606,10 @@ namespace com.bradebex.TranCel
                 }
 
                 //ファイルを保存する
-                System.IO.FileStream stream = new System.IO.FileStream(strFilePath, System.IO.FileMode.Create);
-                workbook.Save(stream);
-                stream.Close();
+                using (System.IO.FileStream stream = new System.IO.FileStream(strFilePath, System.IO.FileMode.Create))
+                {
+                    workbook.Save(stream);
+                }
 
                 bolResult = true;
 
@@ -622,6 +625,7 @@ namespace com.bradebex.TranCel
             catch (System.Exception exc)
             {
                 System.Console.WriteLine(exc.Message);
+                MessageBox.Show(exc.Message, "Excelファイル出力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return bolResult;
             }
         }

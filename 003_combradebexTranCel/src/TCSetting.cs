@@ -34,6 +34,7 @@ namespace com.bradebex.TranCel
                     System.Reflection.Assembly ass = System.Reflection.Assembly.GetExecutingAssembly();
                     stmSchema = ass.GetManifestResourceStream(cstrSchemaName);
                     wDs.ReadXmlSchema(stmSchema);
+                    stmSchema.Dispose();
 
                     System.Data.DataRow wCommonDataRow = wDs.Tables[TCConstantDefines.TC_DEFINE_COMMON].NewRow();
                     wCommonDataRow[0] = GetOldProfileString(TCConstantDefines.TC_DEFINE_COMMON, "TITLE", oldFileName); 
@@ -128,6 +129,7 @@ namespace com.bradebex.TranCel
                     System.Reflection.Assembly ass = System.Reflection.Assembly.GetExecutingAssembly();
                     stmSchema = ass.GetManifestResourceStream(cstrSchemaName);
                     wDs.ReadXmlSchema(stmSchema);
+                    stmSchema.Dispose();
 
                     System.Xml.XmlReaderSettings xmlSettings = new System.Xml.XmlReaderSettings();
                     // DTDs are refused and no resolver is set, so a definition file cannot pull in
@@ -178,6 +180,7 @@ namespace com.bradebex.TranCel
                 System.Reflection.Assembly ass = System.Reflection.Assembly.GetExecutingAssembly();
                 System.IO.Stream stmSchema = ass.GetManifestResourceStream(cstrSchemaName);
                 wDs.ReadXmlSchema(stmSchema);
+                stmSchema.Dispose();
 
 
                 System.Data.DataRow wCommonDataRow = wDs.Tables[TCConstantDefines.TC_DEFINE_COMMON].NewRow();
@@ -378,9 +381,7 @@ namespace com.bradebex.TranCel
                     case DataFormatTypes.YUUBIN:
                         mobjSetting.MultiFurikae = false;
                         mobjSetting.Hurikomi = false;
-                        // This checks the JA flag, not a postal one, so postal defaults are used
-                        // only when JA defaults are marked as present.
-                        if (Settings.Default.DefaultValue_JA_Exist && blExist != false)
+                        if (Settings.Default.DefaultValue_YB_Exist && blExist != false)
                         {
                             mobjSetting.OwnerCode = Settings.Default.K01_YB_OwnerCode;
                             mobjSetting.OwnerName = Settings.Default.K02_YB_OwnerName;
@@ -551,12 +552,12 @@ namespace com.bradebex.TranCel
                             mobjSetting.KouzaNumber = drElement.ItemArray.GetValue(8).ToString();
                             mobjSetting.ProcTypeCode = drElement.ItemArray.GetValue(9).ToString();
                             // GetHashCode of a boxed int is the int itself and of a boxed bool is
-                            // 1 or 0, so any nonzero stored value reads as true; a DBNull cell
-                            // hashes to its own value rather than throwing, so keep the column
-                            // types in the schema as int or bool.
-                            mobjSetting.MultiFurikae = (drElement.ItemArray.GetValue(10).GetHashCode() != 0);
-                            mobjSetting.Hurikomi = (drElement.ItemArray.GetValue(11).GetHashCode() != 0);
-                            mobjSetting.GassanSyori = (drElement.ItemArray.GetValue(12).GetHashCode() != 0);
+                            // 1 or 0, so any nonzero stored value reads as true; keep the column
+                            // types in the schema as int or bool. A DBNull cell (a missing
+                            // element) reads as false.
+                            mobjSetting.MultiFurikae = (!drElement.IsNull(10) && drElement.ItemArray.GetValue(10).GetHashCode() != 0);
+                            mobjSetting.Hurikomi = (!drElement.IsNull(11) && drElement.ItemArray.GetValue(11).GetHashCode() != 0);
+                            mobjSetting.GassanSyori = (!drElement.IsNull(12) && drElement.ItemArray.GetValue(12).GetHashCode() != 0);
                             break;
 
                         case "FIELDS":

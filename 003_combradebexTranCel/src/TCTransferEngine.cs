@@ -377,26 +377,27 @@ namespace com.bradebex.TranCel
 
                 // Code page 932 keeps half-width kana at one byte each, so each 120-character
                 // record is 120 bytes.
-                StreamWriter writer = new StreamWriter(strFullPathName, false, Encoding.GetEncoding(932));
-                // The order is header, data, trailer, end. The reader relies on the first
-                // character of each record to tell the kinds apart.
-                line = mobjBankDataSet.GetHeaderRecord(mobjSetting.SettingFile.DataFormat);
-                writer.WriteLine(line);
-                Console.WriteLine(line);
-                dataLines = mobjBankDataSet.GetDataRecord(mobjSetting.SettingFile.DataFormat);
-                for (int i = 0; i < dataLines.Length; i++)
+                using (StreamWriter writer = new StreamWriter(strFullPathName, false, Encoding.GetEncoding(932)))
                 {
-                    writer.WriteLine(dataLines[i]);
-                    Console.WriteLine(dataLines[i]);
+                    // The order is header, data, trailer, end. The reader relies on the first
+                    // character of each record to tell the kinds apart.
+                    line = mobjBankDataSet.GetHeaderRecord(mobjSetting.SettingFile.DataFormat);
+                    writer.WriteLine(line);
+                    Console.WriteLine(line);
+                    dataLines = mobjBankDataSet.GetDataRecord(mobjSetting.SettingFile.DataFormat);
+                    for (int i = 0; i < dataLines.Length; i++)
+                    {
+                        writer.WriteLine(dataLines[i]);
+                        Console.WriteLine(dataLines[i]);
+                    }
+                    line = mobjBankDataSet.GetTrailerRecord();
+                    writer.WriteLine(line);
+                    Console.WriteLine(line);
+                    line = mobjBankDataSet.GetEndRecord();
+                    writer.WriteLine(line);
+                    Console.WriteLine(line);
+                    writer.Flush();
                 }
-                line = mobjBankDataSet.GetTrailerRecord();
-                writer.WriteLine(line);
-                Console.WriteLine(line);
-                line = mobjBankDataSet.GetEndRecord();
-                writer.WriteLine(line);
-                Console.WriteLine(line);
-                writer.Flush();
-                writer.Close();
                 // Return codes: 0 means written, -1 means the drive is not ready, -2 means not
                 // enough space, -3 means a write error (already shown to the user).
                 return result;
@@ -687,8 +688,9 @@ namespace com.bradebex.TranCel
                         // The sheet holds the 5-digit symbol, while the file holds its middle
                         // three digits. Example: "10120" becomes "012". The number is likewise
                         // padded to 8 and cut to its first 7 digits, as in DataErrorCheckYB.
-                        kigo = kigo.Substring(1, 3);
-                        yokinNo = yokinNo.Substring(0, 7);
+                        // An empty cell stays empty and is reported as a mismatch below.
+                        kigo = kigo.Length == 0 ? kigo : kigo.Substring(1, 3);
+                        yokinNo = yokinNo.Length == 0 ? yokinNo : yokinNo.Substring(0, 7);
                         if (item.d24TYokinKigo.Equals(kigo))
                         {
                             if (item.d29TYokinNo.Equals(yokinNo))

@@ -27,8 +27,9 @@ namespace com.bradebex.TranCel
         private void UserControl1_Load(object sender, EventArgs e)
         {
             // Runs once at Load: later Message changes don't reach the label, and an unset Message
-            // blanks the designer text.
-            lbl.Text = strMsg;
+            // keeps the designer text.
+            if (!string.IsNullOrEmpty(strMsg))
+                lbl.Text = strMsg;
             pBar.MarqueeAnimationSpeed = 1;
 
         }

@@ -209,7 +209,7 @@ namespace com.bradebex.TranCel
 			this.ultrCmbType.AutoSize = false;
 			this.ultrCmbType.BackColor = System.Drawing.Color.White;
 			this.ultrCmbType.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-			this.ultrCmbType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+			this.ultrCmbType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
 			valueListItem16.DataValue = ((decimal)(3));
 			valueListItem16.DisplayText = "3 - ";
 			valueListItem17.DataValue = ((decimal)(5));

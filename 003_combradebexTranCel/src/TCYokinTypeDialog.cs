@@ -324,7 +324,7 @@ namespace com.bradebex.TranCel
             this.ultrCmbType.AutoSize = false;
             this.ultrCmbType.BackColor = System.Drawing.Color.White;
             this.ultrCmbType.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-            this.ultrCmbType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.ultrCmbType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             valueListItem1.DataValue = ((decimal)(1));
             valueListItem1.DisplayText = "1 - 普通預金";
             valueListItem2.DataValue = ((decimal)(2));

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using com.bradebex.TranCel;
+using com.bradebex.TranCel.Properties;
 using Infragistics.Win.UltraWinGrid;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -163,6 +164,36 @@ namespace TranCel.Tests
                 Assert.True((bool)Call(edit, "IsHeaderDataEntered"));
                 Func<string, string> content = p => Regex.Replace(File.ReadAllText(p), "<LASTUPDATE>.*</LASTUPDATE>", "");
                 Assert.Equal(content(path), content(Save(edit)));
+            }
+        }
+
+        // OK with "save the header as defaults" on a postal definition: the next postal definition starts from that
+        // header, and JA keeps its own defaults.
+        [Fact]
+        public void PostalHeaderSavedAsDefaultsFillsOnlyTheNextPostalDefinition()
+        {
+            bool ja = Settings.Default.DefaultValue_JA_Exist, yb = Settings.Default.DefaultValue_YB_Exist;
+            try
+            {
+                Settings.Default.DefaultValue_JA_Exist = false;
+                Settings.Default.DefaultValue_YB_Exist = false;
+                using (TCEditDefine form = new TCEditDefine())
+                {
+                    TCDefineFile f = Get<TCSetting>(form, "mobjSetting").SettingFile;
+                    f.DataFormat = DataFormatTypes.YUUBIN;
+                    f.OwnerCode = "07"; f.BankCode = "12345678"; f.ProcTypeCode = "24";
+                    Call(form, "SaveDefaultHeaderSet");
+                }
+                TCSetting next = new TCSetting();
+                next.InitDefaultValue(DataFormatTypes.YUUBIN, true);
+                Assert.Equal(new[] { "07", "12345678", "24" }, new[] { next.SettingFile.OwnerCode, next.SettingFile.BankCode, next.SettingFile.ProcTypeCode });
+                Assert.False(Settings.Default.DefaultValue_JA_Exist);
+            }
+            finally
+            {
+                Settings.Default.DefaultValue_JA_Exist = ja;
+                Settings.Default.DefaultValue_YB_Exist = yb;
+                Settings.Default.Save();
             }
         }
     }

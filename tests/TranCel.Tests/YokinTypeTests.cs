@@ -1,8 +1,11 @@
+using System;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using com.bradebex.TranCel;
 using com.bradebex.TranCel.Properties;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
@@ -37,6 +40,26 @@ namespace TranCel.Tests
             finally
             {
                 Settings.Default.ConvertStrCollection = saved;
+            }
+        }
+
+        // Both type dialogs register the code of the chosen item: text typed over the list leaves that item chosen.
+        [Fact]
+        public void TypeDialogsKeepAListedCodeWhenTextIsTyped()
+        {
+            foreach (Form dialog in new Form[] { new TCYokinTypeAddDialog(), new TCYokinTypeDialog { EntryMode = 1, CollectYokin = Settings.Default.YokinType } })
+            {
+                using (dialog)
+                {
+                    dialog.Show();
+                    var combo = (UltraComboEditor)dialog.GetType().GetField("ultrCmbType", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                    // The keys of "abc" as the combo gets them from the keyboard.
+                    foreach (char key in "abc")
+                    {
+                        typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { Message.Create(combo.Handle, 0x102, (IntPtr)key, IntPtr.Zero) });
+                    }
+                    Assert.True(int.TryParse(Convert.ToString(combo.Value), out _), dialog.Name);
+                }
             }
         }
 

@@ -117,6 +117,18 @@ namespace com.bradebex.TranCel.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool DefaultValue_YB_Exist {
+            get {
+                return ((bool)(this["DefaultValue_YB_Exist"]));
+            }
+            set {
+                this["DefaultValue_YB_Exist"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         public string K01_Z_OwnerCode {
             get {
