@@ -625,7 +625,8 @@ namespace com.bradebex.TranCel
             catch (System.Exception exc)
             {
                 System.Console.WriteLine(exc.Message);
-                MessageBox.Show(exc.Message, "Excelファイル出力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(TCConstantDefines.TC_MESSAGE_EXCEL_LOAD_ERR + Environment.NewLine + exc.Message, "Excelファイル出力エラー"
+                    , MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return bolResult;
             }
         }
