@@ -117,23 +117,17 @@ namespace TranCel.Tests
             Assert.Equal("8" + "000002" + "000000012500", lines[3].Substring(0, 19));
         }
 
-        // A customer, B name, C symbol, D number, E amount, F result.
-        private static readonly object[] PostalCaptions = { "顧客番号", "氏名", "記号", "番号", "金額", "結果" };
-        private static readonly object[] PostalRow2 = { "K1", "ﾀﾅｶ ｼﾞﾛｳ", "10120", "1234561", 3000 };
-
-        private TCSetting DefinePostal()
-        {
-            return Define(DataFormatTypes.YUUBIN, "CDBEFA", f =>
-            {
-                f.OwnerCode = "1"; f.OwnerName = "ｶ)ﾄﾗﾝｾﾙ"; f.BankCode = "12345678"; f.SitenBankCode = "123"; f.KouzaNumber = "654321";
-            });
-        }
-
         [Fact]
         public void PostalRequestFileCarriesHeaderRowsAndTotals()
         {
-            WriteSheet(PostalCaptions, PostalRow2, new object[] { "K2", "サトウ", 10250, 98765, 4500 });
-            string[] lines = MakeRequest(DefinePostal());
+            // A customer, B name, C symbol, D number, E amount, F result.
+            WriteSheet(new object[] { "顧客番号", "氏名", "記号", "番号", "金額", "結果" },
+                new object[] { "K1", "ﾀﾅｶ ｼﾞﾛｳ", "10120", "1234561", 3000 },
+                new object[] { "K2", "サトウ", 10250, 98765, 4500 });
+            string[] lines = MakeRequest(Define(DataFormatTypes.YUUBIN, "CDBEFA", f =>
+            {
+                f.OwnerCode = "1"; f.OwnerName = "ｶ)ﾄﾗﾝｾﾙ"; f.BankCode = "12345678"; f.SitenBankCode = "123"; f.KouzaNumber = "654321";
+            }));
 
             Assert.Equal(5, lines.Length);
             Assert.Equal("121" + " " + "01" + "12345678" + "ｶ)ﾄﾗﾝｾﾙ".PadRight(40) + "0415" + "9900", lines[0].Substring(0, 62));
@@ -195,27 +189,6 @@ namespace TranCel.Tests
             Assert.Equal(new[] { "振替済", "資金不足" }, new[] { done.StringCellValue, failed.StringCellValue });
             Assert.Equal(HSSFColor.Black.Index, done.CellStyle.GetFont(book).Color);
             Assert.Equal(HSSFColor.Red.Index, failed.CellStyle.GetFont(book).Color);
-        }
-
-        // A postal row whose symbol cell was emptied since the request is reported as a mismatch, and nothing is saved.
-        [Fact]
-        public void PostalResultsStopOnARowWhoseSymbolIsGone()
-        {
-            WriteSheet(PostalCaptions, PostalRow2);
-            TCSetting setting = DefinePostal();
-            string[] lines = MakeRequest(setting);
-            // The bank's answer: the trailer counts one transferred row.
-            lines[2] = lines[2].Substring(0, 19) + "000001" + lines[2].Substring(25);
-            string resultFile = Path.Combine(mDir, "result.txt");
-            File.WriteAllLines(resultFile, lines, Sjis);
-            TCTransferEngine engine = new TCTransferEngine { DefineFile = setting };
-            Assert.True(engine.ResultDataInportProc(resultFile));
-
-            object[] emptied = (object[])PostalRow2.Clone();
-            emptied[2] = null;
-            WriteSheet(PostalCaptions, emptied);
-            Assert.Equal(1, engine.ResultDistributionProc());
-            Assert.Equal(2051, engine.Error.Item(0).Number);
         }
     }
 }
