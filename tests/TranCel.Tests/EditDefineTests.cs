@@ -13,8 +13,8 @@ using Xunit;
 
 namespace TranCel.Tests
 {
-    // J2 and J3 through the definition editor's own handlers; the save step is the part of OK after its dialogs
-    // (SetDefineParamater, then TCSetting.SaveSetting). Every path here stays clear of the editor's message boxes.
+    // New and edited definitions through the definition editor's own handlers; the save step is the part of OK after
+    // its dialogs (SetDefineParamater, then TCSetting.SaveSetting). Every path here stays clear of the editor's message boxes.
     public class EditDefineTests
     {
         private readonly string mDir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "edit" + Guid.NewGuid().ToString("N"))).FullName;

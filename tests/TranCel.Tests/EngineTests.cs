@@ -10,7 +10,7 @@ using Xunit;
 
 namespace TranCel.Tests
 {
-    // J5 (request data) and J6 (results back into the sheet) through TCTransferEngine, as the main window runs them.
+    // Request data and results back into the sheet through TCTransferEngine, as the main window runs them.
     // Every sheet here is valid where the engine would otherwise stop on a MessageBox.
     public class EngineTests
     {
@@ -50,7 +50,8 @@ namespace TranCel.Tests
             }
         }
 
-        // A definition made, saved and loaded back as the definition editor and J5 do; links are the columns of L01, L02...
+        // A definition made, saved and loaded back as the definition editor and request data do; links are the columns of
+        // L01, L02...
         private TCSetting Define(DataFormatTypes format, string links, Action<TCDefineFile> header)
         {
             TCSetting setting = new TCSetting();
@@ -83,7 +84,7 @@ namespace TranCel.Tests
             });
         }
 
-        // J5 as the main window runs it; every record is 120 single-byte characters in code page 932.
+        // Request data as the main window runs it; every record is 120 single-byte characters in code page 932.
         private string[] MakeRequest(TCSetting setting)
         {
             TCTransferEngine engine = new TCTransferEngine { DefineFile = setting };

@@ -7,7 +7,8 @@ using Xunit;
 
 namespace TranCel.Tests
 {
-    // The windows of J10, J11 and J4, driven through their own handlers (private, so by reflection).
+    // The operating settings, user registration and fee band windows, driven through their own handlers (private, so by
+    // reflection).
     public class FormTests
     {
         static T Get<T>(object form, string field)

@@ -11,8 +11,8 @@ using Xunit;
 
 namespace TranCel.Tests
 {
-    // J7 (request file -> workbook + definition) and J8 (old INI definitions -> .tcd), through the steps that the
-    // wizards' Next buttons run, without their file and folder dialogs.
+    // Reverse conversion (request file -> workbook + definition) and migration (old INI definitions -> .tcd), through
+    // the steps that the wizards' Next buttons run, without their file and folder dialogs.
     public class WizardTests
     {
         private static readonly Encoding Sjis = Encoding.GetEncoding(932);
@@ -90,7 +90,7 @@ namespace TranCel.Tests
             Assert.Equal(new[] { "0000012345", "ｶ)ﾃｽﾄ", "0001", "ﾐｽﾞﾎ", "100", "1", "1234567", "21" },
                 new[] { define.OwnerCode, define.OwnerName.TrimEnd(), define.BankCode, define.BankName.TrimEnd(), define.SitenBankCode, define.YokinType, define.KouzaNumber, define.ProcTypeCode });
 
-            // The definition reads the records back from the first data row: J5 finds the two of them and nothing else.
+            // The definition reads the records back from the first data row: request data finds the two of them and nothing else.
             TCSetting setting = new TCSetting();
             setting.LoadSetting(Path.Combine(mDir, "req01.tcd"));
             TCTransferEngine engine = new TCTransferEngine { DefineFile = setting };

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace TranCel.Tests
 {
-    // J9, the deposit-type reading rules ("sheet text,code" in ConvertStrCollection), and their use by request data.
+    // The deposit-type reading rules ("sheet text,code" in ConvertStrCollection), and their use by request data.
     public class YokinTypeTests
     {
         private static StringCollection Rules(params string[] rules)
