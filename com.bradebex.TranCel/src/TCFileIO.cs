@@ -33,9 +33,9 @@ namespace com.bradebex.TranCel {
                 //シート名検索して 同じ名前があればインデックスをかえします。
                 int nTmpIndex = 0;
                 for ( nTmpIndex = 0 ; nTmpIndex < wb.Worksheets.Count ; nTmpIndex++ ) {
-                    string aa = wb.Worksheets[nTmpIndex].Name;
+                    string strName = wb.Worksheets[nTmpIndex].Name;
                     // Uses an ordinal, case-sensitive comparison, and the first match wins.
-                    if ( aa.Equals ( strSheetName ) == true ) {
+                    if ( strName.Equals ( strSheetName ) == true ) {
                         return nTmpIndex;
                     }
                 }
