@@ -333,9 +333,9 @@ namespace com.bradebex.TranCel
                             mobjSetting.BankName = string.Empty;
                             mobjSetting.SitenBankCode = "0";
                             mobjSetting.SitenBankName = string.Empty;
-                            mobjSetting.YokinType = 1.ToString();
+                            mobjSetting.YokinType = ((int)AccountTypes.NORMAL).ToString();
                             mobjSetting.KouzaNumber = "0";
-                            mobjSetting.ProcTypeCode = 11.ToString();
+                            mobjSetting.ProcTypeCode = ((int)ProcTypes.SALARY).ToString();
                             mobjSetting.OutputFileName = string.Empty;
                             mobjSetting.MultiFurikae = false;
                             mobjSetting.Hurikomi = false;
@@ -369,9 +369,9 @@ namespace com.bradebex.TranCel
                             mobjSetting.BankName = string.Empty;
                             mobjSetting.SitenBankCode = "0";
                             mobjSetting.SitenBankName = string.Empty;
-                            mobjSetting.YokinType = 1.ToString();
+                            mobjSetting.YokinType = ((int)AccountTypes.NORMAL).ToString();
                             mobjSetting.KouzaNumber = "0";
-                            mobjSetting.ProcTypeCode = 11.ToString();
+                            mobjSetting.ProcTypeCode = ((int)ProcTypes.SALARY).ToString();
                             mobjSetting.OutputFileName = string.Empty;
                             mobjSetting.GassanSyori = false;
                         }
@@ -451,15 +451,15 @@ namespace com.bradebex.TranCel
             DataFormatTypes varRet = DataFormatTypes.BANK;
             switch (varData)
             {
-                case 0:
+                case (int)DataFormatTypes.BANK:
                     varRet = DataFormatTypes.BANK;
                     break;
 
-                case 2:
+                case (int)DataFormatTypes.JA:
                     varRet = DataFormatTypes.JA;
                     break;
 
-                case 3:
+                case (int)DataFormatTypes.YUUBIN:
                     varRet = DataFormatTypes.YUUBIN;
                     break;
             }
