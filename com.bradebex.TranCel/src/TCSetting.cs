@@ -581,8 +581,7 @@ namespace com.bradebex.TranCel
                                 // The cast throws for a DBNull cell, which ends the loop early,
                                 // leaves the remaining fees unchanged and marks the whole load as
                                 // failed.
-                                string strItem = (string)varItem;
-                                mobjSetting.Tesuuryou[idx] = strItem;
+                                mobjSetting.Tesuuryou[idx] = (string)varItem;
                                 idx++;
                             }
 
