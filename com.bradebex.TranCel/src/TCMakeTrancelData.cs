@@ -727,10 +727,10 @@ namespace com.bradebex.TranCel
             string strPath = TCFileIO.GetTranCelDefinePath();
 
             //Excelファイルパス
-            string strOutPath2 = strPath + @"\" + this.txtExcelName.Text + cstrXLS;
+            string strExcelOutPath = strPath + @"\" + this.txtExcelName.Text + cstrXLS;
 
             //Excelファイルが存在するか確認
-            if (System.IO.File.Exists(strOutPath2))
+            if (System.IO.File.Exists(strExcelOutPath))
             {
                 System.Windows.Forms.DialogResult iret;
                 iret = MessageBox.Show("すでに同じ名前のExcelファイルが存在します。上書きしますか？",
@@ -769,11 +769,11 @@ namespace com.bradebex.TranCel
                 mstrExePath = Application.StartupPath;
 
                 //ここで新規に作成したExcelファイルに書き込む
-                bolResult = OutputExcelData(strOutPath2);
+                bolResult = OutputExcelData(strExcelOutPath);
                 if (bolResult)
                 {
                     //定義ファイルと関連付け
-                    bolResult = OutputDefine(strOutPath, strOutPath2);
+                    bolResult = OutputDefine(strOutPath, strExcelOutPath);
                 }
 
                 if (bolResult)
