@@ -211,8 +211,7 @@ namespace com.bradebex.TranCel
             AppList.AddRange(GetFilesMostDeep(Path, "*.KAN"));
             AppList.AddRange(GetFilesMostDeep(Path, "*.TCC"));
 
-            string[] ret = AppList.ToArray();
-            return ret;
+            return AppList.ToArray();
 
         }
 
