@@ -252,9 +252,9 @@ namespace com.bradebex.TranCel
                     System.Console.WriteLine(e.Message);
                 }
             }
-            string[] ret2 = new string[BatchTmp.Count];
-            BatchTmp.CopyTo(ret2, 0);
-            return ret2;
+            string[] stFiles = new string[BatchTmp.Count];
+            BatchTmp.CopyTo(stFiles, 0);
+            return stFiles;
 
         }
 
