@@ -356,7 +356,7 @@ namespace com.bradebex.TranCel
                 dsConvert.Rows.Clear();
 
                 string[] Convert;
-                int strTempData;
+                int intTypeCode;
                 //表示内容作成
                 foreach (object strTemp in this.mstrCollect)
                 {
@@ -364,11 +364,11 @@ namespace com.bradebex.TranCel
                     // throws at Convert[1], and the catch ends the listing at that entry.
                     Convert = strTemp.ToString().Split(',');
                     // An entry whose code is not an integer gets no grid row.
-                    if(int.TryParse(Convert[1], out strTempData))
+                    if(int.TryParse(Convert[1], out intTypeCode))
                     {
                         // The grid shows the type's name rather than its code. The update handler
                         // turns that name back into a type.
-                        Convert[1] = TCYokinTypeInfo.GetYokinTypesName(TCYokinTypeInfo.GetYokinTypes(strTempData));
+                        Convert[1] = TCYokinTypeInfo.GetYokinTypesName(TCYokinTypeInfo.GetYokinTypes(intTypeCode));
                     this.dsConvert.Rows.Add(Convert);
                 }
                 }
