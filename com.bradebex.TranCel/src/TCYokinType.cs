@@ -473,10 +473,10 @@ namespace com.bradebex.TranCel
                 // With no selected row, the active row is used.
                 if (gridConvertTable.Selected.Rows.Count == 0)
             {
-                    Infragistics.Win.UltraWinGrid.UltraGridRow temp = gridConvertTable.ActiveRow;
-                    ColVal = temp.Cells[0].Text;
-                    ColBunrui = temp.Cells[1].Text;
-                    Indexs = temp.Index;
+                    Infragistics.Win.UltraWinGrid.UltraGridRow ActiveRow = gridConvertTable.ActiveRow;
+                    ColVal = ActiveRow.Cells[0].Text;
+                    ColBunrui = ActiveRow.Cells[1].Text;
+                    Indexs = ActiveRow.Index;
             }
             else
             {
