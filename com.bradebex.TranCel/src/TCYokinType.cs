@@ -510,9 +510,9 @@ namespace com.bradebex.TranCel
                         // RowIndex counts collection entries to line up with the grid row index.
                         // Skipping the edited row lets its text stay the same while its type
                         // changes.
-                        foreach (string ColVal2 in mstrCollect)
+                        foreach (string ConvertVal in mstrCollect)
                         {
-                            strTemp = ColVal2.Split(',');
+                            strTemp = ConvertVal.Split(',');
                             //名称が一致して、かつ編集対象以外の行ならば
                             if (DialogForm.FieldName.Equals(strTemp[0]) && RowIndex != Indexs)
                             {
