@@ -652,10 +652,10 @@ namespace com.bradebex.TranCel
                         }
                     }
                     //  ダイアログでの入力を、コレクションに格納
-                    var addData2 = ((int)DialogForm.YokinType).ToString() + "," + (int)DialogForm.YokinType;
+                    var addConvertData = ((int)DialogForm.YokinType).ToString() + "," + (int)DialogForm.YokinType;
                     // For example, type 3 gives "3,3". It is appended, so it shows as the last
                     // grid row.
-                    mstrCollect.Add(addData2);
+                    mstrCollect.Add(addConvertData);
                     //  保存
                     TranCel.Properties.Settings.Default.ConvertStrCollection = mstrCollect;
                     // The deposit types were already saved above. This call saves the rules as
