@@ -104,7 +104,7 @@ namespace com.bradebex.TranCel
             // Replaces the items added in InitializeComponent, so the list shows only what the
             // caller put in CollectYokin.
             ultrCmbType.Items.Clear();
-            int yokin;
+            int yokinCode;
             foreach (object collectItem in mstrCollectYokin)
             {
                 // Each entry is comma-separated, with the numeric code in field 0 and the display
@@ -113,9 +113,9 @@ namespace com.bradebex.TranCel
 
                 // Entries whose first field is not an integer are skipped and never appear in the
                 // list.
-                if (int.TryParse(strYokin[0], out yokin))
+                if (int.TryParse(strYokin[0], out yokinCode))
                 {
-                    ultrCmbType.Items.Add(yokin, strYokin[2]);
+                    ultrCmbType.Items.Add(yokinCode, strYokin[2]);
                 }
             }
             ultrCmbType.SelectedIndex = 0;
