@@ -26,11 +26,11 @@ namespace com.bradebex.TranCel
 		    set {typeYokinCode = value;}
 	    }
 	    
-	    private string strYokinType = string.Empty;
+	    private string strYokinTypeShow = string.Empty;
 	    public string YokinTypeShow 
 	    {
-		    get {return strYokinType;}
-		    set {strYokinType = value;}
+		    get {return strYokinTypeShow;}
+		    set {strYokinTypeShow = value;}
 	    }
 	    
 	    private bool blUpdate;
@@ -356,7 +356,7 @@ namespace com.bradebex.TranCel
 			    typeYokinCode = TCYokinTypeInfo.GetYokinTypes(int.Parse(this.ultrCmbType.Value.ToString()));
 			    // The display text joins the combo text and the name, so code 5 with name "ABC"
 			    // gives "5 - ABC".
-			    strYokinType = this.ultrCmbType.Text + this.txtName.Text;
+			    strYokinTypeShow = this.ultrCmbType.Text + this.txtName.Text;
 			}
 		    // The dialog closes on both Yes and No without setting DialogResult, which leaves
 		    // UpDate as the only signal.
