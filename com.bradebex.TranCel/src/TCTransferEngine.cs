@@ -1789,7 +1789,7 @@ namespace com.bradebex.TranCel
             {
                 AddError(ref intErrCnt, ErrorTypes.ERROR_DATA, "預金種別が不正です。", 1108, "データの異常で識別が行えません。", "シートに正しい預金種目を入力してください。預金種目読み替え設定も確認してください。", rowText);
             }
-            else if ((int)TCYokinTypeInfo.GetYokinTypesFromExcel(objDataItem.d07Yokin_type) == 0)
+            else if (TCYokinTypeInfo.GetYokinTypesFromExcel(objDataItem.d07Yokin_type) == AccountTypes.UNKNOWN)
             {
                 AddError(ref intErrCnt, ErrorTypes.ERROR_DATA, "預金種別が識別できません。", 1109, "指定された預金種目ではありません。", "シートに正しい預金種目を入力してください。預金種目読み替え設定も確認してください。", rowText + " 値[" + objDataItem.d07Yokin_type + "]");
             }
