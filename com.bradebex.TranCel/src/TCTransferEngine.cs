@@ -169,7 +169,7 @@ namespace com.bradebex.TranCel
                         // With type code 91 and no multi-transfer option, rows for another bank
                         // are dropped from the set. mobjDataItem still refers to the row, so the
                         // merge check below still runs on it.
-                        if (int.Parse(mobjSetting.SettingFile.ProcTypeCode) == 91 && !mobjSetting.SettingFile.MultiFurikae
+                        if (int.Parse(mobjSetting.SettingFile.ProcTypeCode) == (int)ProcTypes.ACCOUNT_TRANSFER && !mobjSetting.SettingFile.MultiFurikae
                             && mobjDataItem.d02Bank_Code.PadLeft(4, '0') != mobjSetting.SettingFile.BankCode.PadLeft(4, '0'))
                         {
                             mobjBankDataSet.D01BankDataRec.Remove(rowNo.ToString("d4"));
@@ -931,7 +931,7 @@ namespace com.bradebex.TranCel
 
                     // Type code 91 turns fee handling off. The fee table is then not loaded and
                     // L11 is ignored.
-                    if (int.Parse(mobjSetting.SettingFile.ProcTypeCode) == 91)
+                    if (int.Parse(mobjSetting.SettingFile.ProcTypeCode) == (int)ProcTypes.ACCOUNT_TRANSFER)
                     {
                         mblTFlg = false;
                         return;
@@ -1324,7 +1324,7 @@ namespace com.bradebex.TranCel
                             int.TryParse(record.Substring(0, 1), out dataKubun);
                             switch (dataKubun)
                             {
-                                case 1:
+                                case (int)DataKbn.HEADER:
                                     // With no definition loaded, a header carrying the post office
                                     // bank code switches the format to post office before the
                                     // header is restored.
@@ -1334,13 +1334,13 @@ namespace com.bradebex.TranCel
                                     }
                                     restored = RestoreHeaderRecord(record);
                                     break;
-                                case 2:
+                                case (int)DataKbn.DATA:
                                     dataCount++;
                                     // Results are keyed by their order in the file as three
                                     // digits, not by sheet row.
                                     restored = RestoreDataRecord(record, dataCount);
                                     break;
-                                case 8:
+                                case (int)DataKbn.TRAILER:
                                     restored = RestoreTrailerRecord(record);
                                     // Blank counts are handled first, because int.Parse would
                                     // throw on them.
@@ -1356,7 +1356,7 @@ namespace com.bradebex.TranCel
                                     }
                                     mblProcedured = true;
                                     break;
-                                case 9:
+                                case (int)DataKbn.END:
                                     // The end record leaves restored as it was, so reading
                                     // continues.
                                     break;
@@ -1587,8 +1587,8 @@ namespace com.bradebex.TranCel
             {
                 AddError(ref intErrCnt, ErrorTypes.ERROR_HEADER, "預金種別が異常です。", 1001, "預金種別が正しく設定されていません", remake, objSetting.SettingFile.YokinType);
             }
-            else if (int.Parse(objSetting.SettingFile.YokinType) != 1 && int.Parse(objSetting.SettingFile.YokinType) != 2
-                     && int.Parse(objSetting.SettingFile.YokinType) != 4 && int.Parse(objSetting.SettingFile.YokinType) != 9)
+            else if (int.Parse(objSetting.SettingFile.YokinType) != (int)AccountTypes.NORMAL && int.Parse(objSetting.SettingFile.YokinType) != (int)AccountTypes.TOUZA
+                     && int.Parse(objSetting.SettingFile.YokinType) != (int)AccountTypes.CYOCHIKU && int.Parse(objSetting.SettingFile.YokinType) != (int)AccountTypes.ETC)
             {
                 AddError(ref intErrCnt, ErrorTypes.ERROR_HEADER, "預金種別が指定の種類以外です。", 1002, "預金種別が正しく設定されていません", remake, objSetting.SettingFile.YokinType);
             }
