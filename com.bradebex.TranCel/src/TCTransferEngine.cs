@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.Drawing;
 using System.IO;
 using System.Text;
@@ -788,18 +787,15 @@ namespace com.bradebex.TranCel
             switch (mobjSetting.SettingFile.DataFormat)
             {
                 case DataFormatTypes.BANK:
-                    StringCollection bankResults = Properties.Settings.Default.ResultSet_Z;
                     // The result code is used as an index into the settings list. A code outside
                     // the list throws, and the caller's catch reports it.
-                    text = bankResults[int.Parse(strResultCode)];
+                    text = Properties.Settings.Default.ResultSet_Z[int.Parse(strResultCode)];
                     break;
                 case DataFormatTypes.JA:
-                    StringCollection jaResults = Properties.Settings.Default.ResultSet_JA;
-                    text = jaResults[int.Parse(strResultCode)];
+                    text = Properties.Settings.Default.ResultSet_JA[int.Parse(strResultCode)];
                     break;
                 case DataFormatTypes.YUUBIN:
-                    StringCollection ybResults = Properties.Settings.Default.ResultSet_YB;
-                    text = ybResults[int.Parse(strResultCode)];
+                    text = Properties.Settings.Default.ResultSet_YB[int.Parse(strResultCode)];
                     break;
             }
             return text;
@@ -1135,8 +1131,7 @@ namespace com.bradebex.TranCel
                                 string feeKbn = ToNarrow(strCellData);
                                 // The fee uses the amount and bank codes already set on this row,
                                 // so L01, L02 and L06 must be applied before L11.
-                                long fee = GetTransferFee(mobjDataItem.d10Deposit_Costs, mobjSetting.SettingFile.BankCode, mobjSetting.SettingFile.SitenBankCode, mobjDataItem.d02Bank_Code, mobjDataItem.d04SubBank_code);
-                                mobjDataItem.d16TransferFee = fee.ToString().PadLeft(10, '0');
+                                mobjDataItem.d16TransferFee = GetTransferFee(mobjDataItem.d10Deposit_Costs, mobjSetting.SettingFile.BankCode, mobjSetting.SettingFile.SitenBankCode, mobjDataItem.d02Bank_Code, mobjDataItem.d04SubBank_code).ToString().PadLeft(10, '0');
                                 // Only "1" means the payee bears the fee. Any other value counts
                                 // as "0".
                                 if (feeKbn == cstrTransferFeeKbn)
@@ -1851,8 +1846,7 @@ namespace com.bradebex.TranCel
             }
 
             // 顧客番号
-            bool excelRows = Properties.Settings.Default.ExcelRows;
-            if (excelRows)
+            if (Properties.Settings.Default.ExcelRows)
             {
                 // Unchanged from SetInitData means no customer column was linked, so the row-only
                 // value stays.
@@ -2058,8 +2052,7 @@ namespace com.bradebex.TranCel
             }
 
             // 顧客番号
-            bool excelRows = Properties.Settings.Default.ExcelRows;
-            if (excelRows)
+            if (Properties.Settings.Default.ExcelRows)
             {
                 // Same rule as the bank check: 15 characters of customer number plus the 5-digit
                 // row with ExcelRows, otherwise 20 characters.
