@@ -52,9 +52,9 @@ namespace com.bradebex.TranCel
 
 		private void TCEnvironment_Load(object sender, EventArgs e)
 		{
-			string text = Settings.Default.OutPutPath;
+			string outputPath = Settings.Default.OutPutPath;
 			// An empty saved path means no fixed output folder.
-			if (text.Length == 0)
+			if (outputPath.Length == 0)
 			{
 				chkEditor1.Checked = false;
 				txtDrive.Text = "";
@@ -62,7 +62,7 @@ namespace com.bradebex.TranCel
 			else
 			{
 				chkEditor1.Checked = true;
-				txtDrive.Text = text;
+				txtDrive.Text = outputPath;
 				// Must follow setting Checked, because the CheckedChanged handler disables
 				// btnUpdate when the box becomes checked.
 				btnUpdate.Enabled = true;
