@@ -483,7 +483,7 @@ namespace com.bradebex.TranCel
 
         }
 
-        #region ƒvƒ‰ƒCƒx[ƒg
+        #region プライベート
 
         private string GetOldProfileString(string AppName, string KeyName, string FileName)
         {
@@ -510,7 +510,7 @@ namespace com.bradebex.TranCel
         }
         #endregion
 
-        #region ’è‹`ƒŒƒxƒ‹
+        #region 定義レベル
         /// <summary>
         /// Copies every row of one named table into the setting; the case labels must match the
         /// table names in the TCConstantDefines constants.
