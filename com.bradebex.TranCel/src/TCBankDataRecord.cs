@@ -72,9 +72,9 @@ namespace com.bradebex.TranCel
         /// </summary>
         public System.Collections.Generic.IEnumerator<TCBankDataItem> GetEnumerator()
         {
-            for (int nLinkFieldsCount = 0; nLinkFieldsCount < msrtList.Count; ++nLinkFieldsCount)
+            for (int nIndex = 0; nIndex < msrtList.Count; ++nIndex)
             {
-                yield return ((TCBankDataItem)(msrtList[msrtList.GetKey(nLinkFieldsCount)]));
+                yield return ((TCBankDataItem)(msrtList[msrtList.GetKey(nIndex)]));
             }
         }
     }

@@ -69,9 +69,9 @@ namespace com.bradebex.TranCel
 
         public System.Collections.Generic.IEnumerator<TCError> GetEnumerator()
         {
-            for (int nLinkFieldsCount = 0; nLinkFieldsCount < msrtList.Count; ++nLinkFieldsCount)
+            for (int nIndex = 0; nIndex < msrtList.Count; ++nIndex)
             {
-                yield return ((TCError)(msrtList[msrtList.GetKey(nLinkFieldsCount)]));
+                yield return ((TCError)(msrtList[msrtList.GetKey(nIndex)]));
             }
         }
     }
