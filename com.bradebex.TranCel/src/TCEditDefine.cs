@@ -1307,22 +1307,22 @@ namespace com.bradebex.TranCel
                 // 口座種別(YB)
                 //===================
                 case "ultrCmbKeiyakuTypeYB":
-                    dataTable.Rows.Add("20 - 電気料金", Convert.ToString("20"));
-                    dataTable.Rows.Add("21 - ガス料金", Convert.ToString("21"));
-                    dataTable.Rows.Add("22 - 水道料金", Convert.ToString("22"));
-                    dataTable.Rows.Add("23 - 電話料金", Convert.ToString("23"));
-                    dataTable.Rows.Add("24 - NHK受信料", Convert.ToString("24"));
-                    dataTable.Rows.Add("25 - 住宅使用料", Convert.ToString("25"));
-                    dataTable.Rows.Add("26 - 公庫償還金", Convert.ToString("26"));
-                    dataTable.Rows.Add("27 - 育英会返還", Convert.ToString("27"));
-                    dataTable.Rows.Add("28 - 各種保険料", Convert.ToString("28"));
-                    dataTable.Rows.Add("29 - 授業料", Convert.ToString("29"));
-                    dataTable.Rows.Add("30 - その他", Convert.ToString("30"));
-                    dataTable.Rows.Add("31 - 購読・受講", Convert.ToString("31"));
-                    dataTable.Rows.Add("32 - 年金保険", Convert.ToString("32"));
-                    dataTable.Rows.Add("33 - 会費", Convert.ToString("33"));
-                    dataTable.Rows.Add("34 - 割賦代金", Convert.ToString("34"));
-                    dataTable.Rows.Add("35 - 税金", Convert.ToString("35"));
+                    dataTable.Rows.Add("20 - 電気料金", "20");
+                    dataTable.Rows.Add("21 - ガス料金", "21");
+                    dataTable.Rows.Add("22 - 水道料金", "22");
+                    dataTable.Rows.Add("23 - 電話料金", "23");
+                    dataTable.Rows.Add("24 - NHK受信料", "24");
+                    dataTable.Rows.Add("25 - 住宅使用料", "25");
+                    dataTable.Rows.Add("26 - 公庫償還金", "26");
+                    dataTable.Rows.Add("27 - 育英会返還", "27");
+                    dataTable.Rows.Add("28 - 各種保険料", "28");
+                    dataTable.Rows.Add("29 - 授業料", "29");
+                    dataTable.Rows.Add("30 - その他", "30");
+                    dataTable.Rows.Add("31 - 購読・受講", "31");
+                    dataTable.Rows.Add("32 - 年金保険", "32");
+                    dataTable.Rows.Add("33 - 会費", "33");
+                    dataTable.Rows.Add("34 - 割賦代金", "34");
+                    dataTable.Rows.Add("35 - 税金", "35");
                     break;
             }
             return dataTable;
@@ -2590,7 +2590,7 @@ namespace com.bradebex.TranCel
         {
             UltraGridColumn column = ultraGrid2.DisplayLayout.Bands[0].Columns[e.Cell.Column.Index];
 
-            ((Infragistics.Win.UltraWinGrid.GridItemBase)column.Header).Selected = true;
+            column.Header.Selected = true;
         }
 
         /// <summary>
