@@ -1287,20 +1287,20 @@ namespace com.bradebex.TranCel
                 // 口座種別(TARGET)
                 //===================
                 case "ultrCmbType":
-                    dataTable.Rows.Add("1 - 普通預金", Convert.ToInt32(1));
-                    dataTable.Rows.Add("2 - 当座預金", Convert.ToInt32(2));
-                    dataTable.Rows.Add("4 - 貯蓄預金", Convert.ToInt32(4));
-                    dataTable.Rows.Add("9 - その他", Convert.ToInt32(9));
+                    dataTable.Rows.Add("1 - 普通預金", Convert.ToInt32(AccountTypes.NORMAL));
+                    dataTable.Rows.Add("2 - 当座預金", Convert.ToInt32(AccountTypes.TOUZA));
+                    dataTable.Rows.Add("4 - 貯蓄預金", Convert.ToInt32(AccountTypes.CYOCHIKU));
+                    dataTable.Rows.Add("9 - その他", Convert.ToInt32(AccountTypes.ETC));
                     break;
 
                 //===================
                 // ユーザー依頼コード(TARGET)
                 //===================
                 case "ultrCmbProcType":
-                    dataTable.Rows.Add("11 - 給与振込み", Convert.ToInt32(11));
-                    dataTable.Rows.Add("12 - 賞与振込み", Convert.ToInt32(12));
-                    dataTable.Rows.Add("21 - 総合振込み", Convert.ToInt32(21));
-                    dataTable.Rows.Add("91 - 預金口座振替", Convert.ToInt32(91));
+                    dataTable.Rows.Add("11 - 給与振込み", Convert.ToInt32(ProcTypes.SALARY));
+                    dataTable.Rows.Add("12 - 賞与振込み", Convert.ToInt32(ProcTypes.BONUS));
+                    dataTable.Rows.Add("21 - 総合振込み", Convert.ToInt32(ProcTypes.SOGO));
+                    dataTable.Rows.Add("91 - 預金口座振替", Convert.ToInt32(ProcTypes.ACCOUNT_TRANSFER));
                     break;
 
                 //===================
@@ -1595,11 +1595,11 @@ namespace com.bradebex.TranCel
                         }
 
                         // 受取人の場合は、手数料ﾎﾞﾀﾝを表示しない
-                        if (ultrCmbProcType.SelectedItem.DataValue.ToString() == 91.ToString())
+                        if (ultrCmbProcType.SelectedItem.DataValue.ToString() == ((int)ProcTypes.ACCOUNT_TRANSFER).ToString())
                         {
                             ultrBtnTesuuryo.Visible = false;
                         }
-                        if (this.mobjSetting.SettingFile.DataFormat == 0)
+                        if (this.mobjSetting.SettingFile.DataFormat == DataFormatTypes.BANK)
                         {
                             if (this.mobjSetting.SettingFile.MultiFurikae)
                             {
@@ -2560,7 +2560,7 @@ namespace com.bradebex.TranCel
         private void ultrCmbProcType_ValueChanged(object sender, EventArgs e)
         {
             // Code 91 hides the fee button; every other code shows it.
-            if (ultrCmbProcType.SelectedItem.DataValue.ToString() == 91.ToString())
+            if (ultrCmbProcType.SelectedItem.DataValue.ToString() == ((int)ProcTypes.ACCOUNT_TRANSFER).ToString())
             {
                 ultrBtnTesuuryo.Visible = false;
             }
