@@ -2605,11 +2605,11 @@ namespace com.bradebex.TranCel
 
             // エラーチェック
             // ①すでに対応列が設定されていないか
-            for (int intRetu = 0; intRetu < this.ultraGrid1.Rows.Count; intRetu++)
+            for (int intRow = 0; intRow < this.ultraGrid1.Rows.Count; intRow++)
             {
                 // A sheet column may be linked to only one field. A column with an empty name
                 // skips the duplicate check.
-                if (this.ultraGrid1.Rows[intRetu].Cells[2].Value.ToString().Equals(e.Cell.Column.ToString())
+                if (this.ultraGrid1.Rows[intRow].Cells[2].Value.ToString().Equals(e.Cell.Column.ToString())
                     && e.Cell.Column.ToString().Length != 0)
                 {
                     Flg = false;
@@ -2640,9 +2640,9 @@ namespace com.bradebex.TranCel
 
             // エラーチェック
             // ①すでに対応列が設定されていないか
-            for (int intRetu = 0; intRetu < this.ultraGrid1.Rows.Count; intRetu++)
+            for (int intRow = 0; intRow < this.ultraGrid1.Rows.Count; intRow++)
             {
-                if (this.ultraGrid1.Rows[intRetu].Cells[2].Value.ToString().Equals(e.Header.Column.ToString())
+                if (this.ultraGrid1.Rows[intRow].Cells[2].Value.ToString().Equals(e.Header.Column.ToString())
                     && e.Header.Column.ToString().Length != 0)
                 {
                     Flg = false;
