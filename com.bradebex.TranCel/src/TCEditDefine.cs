@@ -1763,7 +1763,7 @@ namespace com.bradebex.TranCel
             {
                 Workbook workBook = Workbook.Load(strFileName);
                 // A negative index means the sheet name was not found in the workbook.
-                int sheetIndex = TCFileIO.GetExcelSheetIndex(workBook, @strSheetName);
+                int sheetIndex = TCFileIO.GetExcelSheetIndex(workBook, strSheetName);
                 if (sheetIndex < 0)
                 {
                     System.Windows.Forms.MessageBox.Show(TCConstantDefines.TC_MESSAGE_EXCEL_SHEET_ERR, "表示エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
