@@ -69,12 +69,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    public abstract class GridItemBase
-    {
-        public abstract bool Selected { get; set; }
-    }
-
-    public class ColumnHeader : GridItemBase
+    public class ColumnHeader
     {
         private bool mSelected;
 
@@ -87,7 +82,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public int VisiblePosition { get; set; }
 
-        public override bool Selected
+        public bool Selected
         {
             get { return mSelected; }
             set
