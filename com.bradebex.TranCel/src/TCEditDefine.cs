@@ -1287,20 +1287,20 @@ namespace com.bradebex.TranCel
                 // 口座種別(TARGET)
                 //===================
                 case "ultrCmbType":
-                    dataTable.Rows.Add("1 - 普通預金", Convert.ToInt32(AccountTypes.NORMAL));
-                    dataTable.Rows.Add("2 - 当座預金", Convert.ToInt32(AccountTypes.TOUZA));
-                    dataTable.Rows.Add("4 - 貯蓄預金", Convert.ToInt32(AccountTypes.CYOCHIKU));
-                    dataTable.Rows.Add("9 - その他", Convert.ToInt32(AccountTypes.ETC));
+                    dataTable.Rows.Add("1 - 普通預金", (int)AccountTypes.NORMAL);
+                    dataTable.Rows.Add("2 - 当座預金", (int)AccountTypes.TOUZA);
+                    dataTable.Rows.Add("4 - 貯蓄預金", (int)AccountTypes.CYOCHIKU);
+                    dataTable.Rows.Add("9 - その他", (int)AccountTypes.ETC);
                     break;
 
                 //===================
                 // ユーザー依頼コード(TARGET)
                 //===================
                 case "ultrCmbProcType":
-                    dataTable.Rows.Add("11 - 給与振込み", Convert.ToInt32(ProcTypes.SALARY));
-                    dataTable.Rows.Add("12 - 賞与振込み", Convert.ToInt32(ProcTypes.BONUS));
-                    dataTable.Rows.Add("21 - 総合振込み", Convert.ToInt32(ProcTypes.SOGO));
-                    dataTable.Rows.Add("91 - 預金口座振替", Convert.ToInt32(ProcTypes.ACCOUNT_TRANSFER));
+                    dataTable.Rows.Add("11 - 給与振込み", (int)ProcTypes.SALARY);
+                    dataTable.Rows.Add("12 - 賞与振込み", (int)ProcTypes.BONUS);
+                    dataTable.Rows.Add("21 - 総合振込み", (int)ProcTypes.SOGO);
+                    dataTable.Rows.Add("91 - 預金口座振替", (int)ProcTypes.ACCOUNT_TRANSFER);
                     break;
 
                 //===================
