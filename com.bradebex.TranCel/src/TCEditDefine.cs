@@ -2220,7 +2220,7 @@ namespace com.bradebex.TranCel
             foreach (char c in ch)
             {
                 // ひらがな、全角英数記号をはねる
-                if (!TCFileIO.IsIncludeWideCharacter(c.ToString()))
+                if (!TCFileIO.IsAllNarrowCharacter(c.ToString()))
                 {
                     ch[i] = '\0';
                 }

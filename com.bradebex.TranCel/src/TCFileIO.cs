@@ -71,13 +71,12 @@ namespace com.bradebex.TranCel {
         /// 全角チェック
         /// </summary>
         /// <returns>半角だったらtrue</returns>
-        public static bool IsIncludeWideCharacter ( string strTemp ) {
+        public static bool IsAllNarrowCharacter ( string strTemp ) {
             Encoding enc = Encoding.GetEncoding ( "Shift_JIS" );
             int strLength = enc.GetByteCount ( strTemp );
             // Shift_JIS encodes half-width kana and ASCII in one byte and other characters in two,
-            // so equal byte and char counts mean no wide character. Despite the name, true means
-            // all half-width. "ｱA" gives 2 == 2, true. "あ" gives 2 != 1, false. Empty text returns
-            // true.
+            // so equal byte and char counts mean no wide character: true means all half-width. "ｱA"
+            // gives 2 == 2, true. "あ" gives 2 != 1, false. Empty text returns true.
             return ( strLength == strTemp.Length ) ? true : false;
         }
         /// <summary>

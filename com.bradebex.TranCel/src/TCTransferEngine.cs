@@ -1798,7 +1798,7 @@ namespace com.bradebex.TranCel
             {
                 AddError(ref intErrCnt, ErrorTypes.ERROR_DATA, "対象者の預金名義が未入力です。", 1110, "指定が必要です。", "半角で入力してください。", rowText);
             }
-            else if (!TCFileIO.IsIncludeWideCharacter(objDataItem.d09Customer_Name))
+            else if (!TCFileIO.IsAllNarrowCharacter(objDataItem.d09Customer_Name))
             {
                 AddError(ref intErrCnt, ErrorTypes.ERROR_DATA, "対象者の預金名義に全角が含まれています。", 1111, "全角は扱うことが出来ません。", "半角で入力してください。", rowText + " 値[" + objDataItem.d09Customer_Name + "]");
             }
@@ -1817,7 +1817,7 @@ namespace com.bradebex.TranCel
             {
                 AddError(ref intErrCnt, ErrorTypes.ERROR_DATA, "引落金額に10桁より長いデータが発見されました。", 1113, "11桁以上の引落金額は設定できません。", "10文字以内で入力してください。", rowText + " ");
             }
-            else if (!TCFileIO.IsIncludeWideCharacter(objDataItem.d10Deposit_Costs))
+            else if (!TCFileIO.IsAllNarrowCharacter(objDataItem.d10Deposit_Costs))
             {
                 AddError(ref intErrCnt, ErrorTypes.ERROR_DATA, "引落金額が不正です。", 1114, "全角は扱うことが出来ません。", "半角で入力してください。", rowText + " 値[" + objDataItem.d10Deposit_Costs + "]");
             }
@@ -1908,7 +1908,7 @@ namespace com.bradebex.TranCel
             // 銀行名
             if (objDataItem.d03Bank_Name.Length != 0 || objDataItem.d03Bank_Name != null)
             {
-                if (!TCFileIO.IsIncludeWideCharacter(objDataItem.d03Bank_Name))
+                if (!TCFileIO.IsAllNarrowCharacter(objDataItem.d03Bank_Name))
                 {
                     AddError(ref intErrCnt, ErrorTypes.ERROR_DATA, "対象者の銀行名に全角が含まれています。", 1121, "全角は扱うことが出来ません。", "半角で入力してください。", rowText + " 値[" + objDataItem.d03Bank_Name + "]");
                 }
@@ -1921,7 +1921,7 @@ namespace com.bradebex.TranCel
             // 支店名
             if (objDataItem.d05SubBank_name.Length != 0 || objDataItem.d05SubBank_name == null)
             {
-                if (!TCFileIO.IsIncludeWideCharacter(objDataItem.d05SubBank_name))
+                if (!TCFileIO.IsAllNarrowCharacter(objDataItem.d05SubBank_name))
                 {
                     AddError(ref intErrCnt, ErrorTypes.ERROR_DATA, "対象者の支店名に全角が含まれています。", 1123, "全角は扱うことが出来ません。", "半角で入力してください。", rowText + " 値[" + objDataItem.d05SubBank_name + "]");
                 }
@@ -1966,7 +1966,7 @@ namespace com.bradebex.TranCel
             {
                 // Full-width digits are narrowed here before the numeric check, instead of being
                 // reported.
-                if (!TCFileIO.IsIncludeWideCharacter(objDataItem.d24TYokinKigo))
+                if (!TCFileIO.IsAllNarrowCharacter(objDataItem.d24TYokinKigo))
                 {
                     objDataItem.d24TYokinKigo = ToNarrow(objDataItem.d24TYokinKigo);
                 }
@@ -1991,7 +1991,7 @@ namespace com.bradebex.TranCel
             }
             else
             {
-                if (!TCFileIO.IsIncludeWideCharacter(objDataItem.d29TYokinNo))
+                if (!TCFileIO.IsAllNarrowCharacter(objDataItem.d29TYokinNo))
                 {
                     objDataItem.d29TYokinNo = ToNarrow(objDataItem.d29TYokinNo);
                 }
@@ -2016,7 +2016,7 @@ namespace com.bradebex.TranCel
             {
                 AddError(ref intErrCnt, ErrorTypes.ERROR_DATA, "請求金額に10桁より長いデータが発見されました。", 1156, "11桁以上の請求金額は設定できません。", "10文字以内で入力してください。", rowText + " ");
             }
-            else if (!TCFileIO.IsIncludeWideCharacter(objDataItem.d31Deposit_Costs))
+            else if (!TCFileIO.IsAllNarrowCharacter(objDataItem.d31Deposit_Costs))
             {
                 AddError(ref intErrCnt, ErrorTypes.ERROR_DATA, "請求金額が不正です。", 1157, "全角は扱うことが出来ません。", "半角で入力してください。", rowText + " 値[" + objDataItem.d31Deposit_Costs + "]");
             }
@@ -2042,7 +2042,7 @@ namespace com.bradebex.TranCel
             {
                 AddError(ref intErrCnt, ErrorTypes.ERROR_DATA, "氏名が未入力です。", 1160, "指定が必要です。", "半角で入力してください。", rowText);
             }
-            else if (!TCFileIO.IsIncludeWideCharacter(objDataItem.d30Simei))
+            else if (!TCFileIO.IsAllNarrowCharacter(objDataItem.d30Simei))
             {
                 AddError(ref intErrCnt, ErrorTypes.ERROR_DATA, "氏名に全角が含まれてます。", 1161, "全角は扱うことが出来ません。", "半角で入力してください。", rowText + " 値[" + objDataItem.d30Simei + "]");
             }
