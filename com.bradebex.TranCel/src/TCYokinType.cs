@@ -241,7 +241,7 @@ namespace com.bradebex.TranCel
             //_TCYokinType_Toolbars_Dock_Area_Left
             //
             this._TCYokinType_Toolbars_Dock_Area_Left.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._TCYokinType_Toolbars_Dock_Area_Left.BackColor = System.Drawing.Color.FromArgb(191,  219,  255);
+            this._TCYokinType_Toolbars_Dock_Area_Left.BackColor = System.Drawing.Color.FromArgb(191, 219, 255);
             this._TCYokinType_Toolbars_Dock_Area_Left.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Left;
             this._TCYokinType_Toolbars_Dock_Area_Left.ForeColor = System.Drawing.SystemColors.ControlText;
             this._TCYokinType_Toolbars_Dock_Area_Left.InitialResizeAreaExtent = 8;
@@ -264,7 +264,7 @@ namespace com.bradebex.TranCel
             //_TCYokinType_Toolbars_Dock_Area_Right
             //
             this._TCYokinType_Toolbars_Dock_Area_Right.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._TCYokinType_Toolbars_Dock_Area_Right.BackColor = System.Drawing.Color.FromArgb(191,  219,  255);
+            this._TCYokinType_Toolbars_Dock_Area_Right.BackColor = System.Drawing.Color.FromArgb(191, 219, 255);
             this._TCYokinType_Toolbars_Dock_Area_Right.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Right;
             this._TCYokinType_Toolbars_Dock_Area_Right.ForeColor = System.Drawing.SystemColors.ControlText;
             this._TCYokinType_Toolbars_Dock_Area_Right.InitialResizeAreaExtent = 8;
@@ -276,7 +276,7 @@ namespace com.bradebex.TranCel
             //_TCYokinType_Toolbars_Dock_Area_Top
             //
             this._TCYokinType_Toolbars_Dock_Area_Top.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._TCYokinType_Toolbars_Dock_Area_Top.BackColor = System.Drawing.Color.FromArgb(191,  219,  255);
+            this._TCYokinType_Toolbars_Dock_Area_Top.BackColor = System.Drawing.Color.FromArgb(191, 219, 255);
             this._TCYokinType_Toolbars_Dock_Area_Top.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Top;
             this._TCYokinType_Toolbars_Dock_Area_Top.ForeColor = System.Drawing.SystemColors.ControlText;
             this._TCYokinType_Toolbars_Dock_Area_Top.Location = new System.Drawing.Point(0,  0);
@@ -287,7 +287,7 @@ namespace com.bradebex.TranCel
             //_TCYokinType_Toolbars_Dock_Area_Bottom
             //
             this._TCYokinType_Toolbars_Dock_Area_Bottom.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._TCYokinType_Toolbars_Dock_Area_Bottom.BackColor = System.Drawing.Color.FromArgb(191,  219,  255);
+            this._TCYokinType_Toolbars_Dock_Area_Bottom.BackColor = System.Drawing.Color.FromArgb(191, 219, 255);
             this._TCYokinType_Toolbars_Dock_Area_Bottom.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Bottom;
             this._TCYokinType_Toolbars_Dock_Area_Bottom.ForeColor = System.Drawing.SystemColors.ControlText;
             this._TCYokinType_Toolbars_Dock_Area_Bottom.InitialResizeAreaExtent = 8;
